@@ -1,0 +1,32 @@
+using System;
+using System.Windows.Forms;
+using System.Security.Cryptography;
+using System.ServiceModel;
+using Janus.Windows.UI.StatusBar;
+
+namespace melmeVio
+{
+    public partial class Frmmain : Form
+	{
+        private void OpenFile()
+        {
+            // Clearing the name each time keeps the dialog from preselecting the previously opened
+            // file.
+            OFD.FileName = "";
+            if (OFD.ShowDialog() == DialogResult.OK)
+            {
+                // Tables are cleared only after OK, so cancelling keeps the current configuration;
+                // both protocols' tables empty before ReadCfg fills them.
+                BlockTable.Rows.Clear();
+                DeviceTable.Rows.Clear();
+                BlockTable104.Rows.Clear();
+                DeviceTable104.Rows.Clear();
+                ReadCfg(OFD.FileName);
+            }
+        }
+        private void readConfigurationFromFileToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenFile();
+        }
+    }
+}

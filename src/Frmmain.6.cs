@@ -9,7 +9,6 @@ using Janus.Windows.UI.Dock;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.CalendarCombo;
 using System.Collections.Generic;
-using IEC870_5_104;
 
 namespace melmeVio
 {

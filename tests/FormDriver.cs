@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace melmeVio.Tests
+{
+    /// <summary>
+    /// Drives the real Frmmain as its user does: shown as Main shows it, its menu items and buttons
+    /// clicked, and its modal windows (message boxes, file dialogs) answered by a timer in turn.
+    /// </summary>
+    internal sealed class FormDriver : IDisposable
+    {
+        public readonly Frmmain Form = new Frmmain();
+        public readonly List<string> Messages = new List<string>();
+        private readonly Queue<string> _answers = new Queue<string>();
+        private readonly Timer _timer = new Timer();
+
+        public FormDriver()
+        {
+            Form.Show();
+            Application.DoEvents();
+            _timer.Interval = 50;
+            _timer.Tick += AnswerModal;
+            _timer.Start();
+        }
+
+        public T Get<T>(string pName)
+        {
+            return (T)typeof(Frmmain).GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+        }
+
+        /// <summary>
+        /// Clicks a menu item or button of the form. Each modal window it opens takes the next answer:
+        /// a message box the button of that text ("Yes", "No"; "OK" once none is left), a file
+        /// dialog the path (cancelled once none is left).
+        /// </summary>
+        public void Click(string pName, params string[] pAnswers)
+        {
+            foreach (string answer in pAnswers)
+            {
+                _answers.Enqueue(answer);
+            }
+            object control = Get<object>(pName);
+            if (control is ToolStripItem)
+            {
+                ((ToolStripItem)control).PerformClick();
+            }
+            else
+            {
+                ((Button)control).PerformClick();
+            }
+            Application.DoEvents();
+        }
+
+        public string LastMessage
+        {
+            get { return Messages.Count == 0 ? null : Messages[Messages.Count - 1]; }
+        }
+
+        private void AnswerModal(object sender, EventArgs e)
+        {
+            foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+            {
+                string type = open.GetType().FullName;
+                if (type.EndsWith("MessageBoxForm"))
+                {
+                    Messages.Add((string)Private(open, "msgbox_text"));
+                    string answer = _answers.Count > 0 && !_answers.Peek().Contains("/") ? _answers.Dequeue() : "OK";
+                    open.Controls.OfType<Button>().First(b => b.Text == answer).PerformClick();
+                }
+                else if (type.EndsWith("DialogForm"))
+                {
+                    FileDialog dialog = new[] { "OFD", "OFD2", "sfd" }.Select(n => Get<FileDialog>(n))
+                        .First(d => Private(d, "form") == open);
+                    if (_answers.Count > 0)
+                    {
+                        ((Control)Private(dialog, "fileNameComboBox")).Text = _answers.Dequeue();
+                        ((Button)Private(dialog, "openSaveButton")).PerformClick();
+                    }
+                    else
+                    {
+                        ((Button)Private(dialog, "cancelButton")).PerformClick();
+                    }
+                }
+            }
+        }
+
+        private static object Private(object pTarget, string pField)
+        {
+            for (Type type = pTarget.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(pField, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (field != null)
+                {
+                    return field.GetValue(pTarget);
+                }
+            }
+            throw new MissingFieldException(pTarget.GetType().Name, pField);
+        }
+
+        public void Dispose()
+        {
+            _timer.Stop();
+            Form.Close();
+            Form.Dispose();
+        }
+    }
+}

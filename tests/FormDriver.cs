@@ -4,6 +4,9 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
+// The form and Mono's drawing library are driven from one test at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace melmeVio.Tests
 {
     /// <summary>
@@ -38,6 +41,7 @@ namespace melmeVio.Tests
         /// </summary>
         public void Click(string pName, params string[] pAnswers)
         {
+            _answers.Clear();
             foreach (string answer in pAnswers)
             {
                 _answers.Enqueue(answer);
@@ -49,6 +53,14 @@ namespace melmeVio.Tests
             }
             else
             {
+                // A button is clicked on its page, as the user sees it.
+                for (Control page = (Control)control; page.Parent != null; page = page.Parent)
+                {
+                    if (page is TabPage)
+                    {
+                        ((TabControl)page.Parent).SelectedTab = (TabPage)page;
+                    }
+                }
                 ((Button)control).PerformClick();
             }
             Application.DoEvents();
@@ -67,8 +79,13 @@ namespace melmeVio.Tests
                 if (type.EndsWith("MessageBoxForm"))
                 {
                     Messages.Add((string)Private(open, "msgbox_text"));
-                    string answer = _answers.Count > 0 && !_answers.Peek().Contains("/") ? _answers.Dequeue() : "OK";
-                    open.Controls.OfType<Button>().First(b => b.Text == answer).PerformClick();
+                    Button[] buttons = open.Controls.OfType<Button>().ToArray();
+                    Button answer = buttons.FirstOrDefault(b => _answers.Count > 0 && b.Text == _answers.Peek());
+                    if (answer != null)
+                    {
+                        _answers.Dequeue();
+                    }
+                    (answer ?? buttons.First(b => b.Text == "OK")).PerformClick();
                 }
                 else if (type.EndsWith("DialogForm"))
                 {

@@ -552,7 +552,7 @@ namespace melmeVio
                         // BlockTable. Every tag row is scanned once per device, so the work grows
                         // as devices times tags. A tag whose RTUName matches no device row is not
                         // written at all.
-                        if (drRTU["RTUName"] == drtag["RTUName"])
+                        if (drRTU["RTUName"].Equals(drtag["RTUName"]))
                         {
                             if (drtag["Enable"].ToString().ToLower() == "true")
                             {
@@ -647,7 +647,7 @@ namespace melmeVio
                     // DNP3 loop. The same scan cost and the same drop of unmatched tags apply.
                     foreach (DataRow drtag in BlockTable104.Rows)
                     {
-                        if (drRTU["RTUName"] == drtag["RTUName"])
+                        if (drRTU["RTUName"].Equals(drtag["RTUName"]))
                         {
                             if (drtag["Enable"].ToString().ToLower() == "true")
                             {
@@ -725,7 +725,7 @@ namespace melmeVio
                         // A block belongs to the device whose RTUName it carries. Its tags are
                         // selected next by both RTUName and BlockName, so two devices may reuse a
                         // block name without their tags mixing.
-                        if (drRTU["RTUName"] == drblock["RTUName"])
+                        if (drRTU["RTUName"].Equals(drblock["RTUName"]))
                         {
                             // The block element is opened before its Enable value is computed.
                             // Attribute writes must still come before the nested "tags" start.
@@ -754,7 +754,7 @@ namespace melmeVio
 
                                 // Both keys must match. A tag row with the right BlockName but
                                 // another RTUName belongs to a different device's block.
-                                if ((drblock["RTUName"] == drtag["RTUName"])&&(drblock["BlockName"] == drtag["BlockName"]))
+                                if ((drblock["RTUName"].Equals(drtag["RTUName"]))&&(drblock["BlockName"].Equals(drtag["BlockName"])))
                                 {
                                     wtr.WriteStartElement("tag");
 

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Janus.Windows.GridEX;
 
 // The form and Mono's drawing library are driven from one test at a time.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -53,17 +55,72 @@ namespace melmeVio.Tests
             }
             else
             {
-                // A button is clicked on its page, as the user sees it.
-                for (Control page = (Control)control; page.Parent != null; page = page.Parent)
-                {
-                    if (page is TabPage)
-                    {
-                        ((TabControl)page.Parent).SelectedTab = (TabPage)page;
-                    }
-                }
+                ShowPageOf((Control)control);
                 ((Button)control).PerformClick();
             }
             Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Selects a root row of a device grid, as a click on its row header does, and presses
+        /// Delete; the confirmation takes pAnswer.
+        /// </summary>
+        public void DeleteRow(string pGrid, int pRow, string pAnswer)
+        {
+            DataGridView rows = RowsOf(pGrid);
+            rows.ClearSelection();
+            rows.Rows[pRow].Selected = true;
+            _answers.Clear();
+            _answers.Enqueue(pAnswer);
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(rows, new object[] { new KeyEventArgs(Keys.Delete) });
+            Application.DoEvents();
+        }
+
+        /// <summary>Selects root rows of a device grid, as clicks on their row headers do.</summary>
+        public void SelectRows(string pGrid, params int[] pRows)
+        {
+            DataGridView rows = RowsOf(pGrid);
+            rows.ClearSelection();
+            foreach (int row in pRows)
+            {
+                rows.Rows[row].Selected = true;
+            }
+        }
+
+        /// <summary>The grid that shows a device grid's root rows.</summary>
+        private DataGridView RowsOf(string pGrid)
+        {
+            GridEX grid = Get<GridEX>(pGrid);
+            ShowPageOf(grid);
+            DataTable table = ((DataSet)grid.DataSource).Tables[grid.DataMember];
+            return Descendants(grid).OfType<DataGridView>()
+                .First(g => g.DataSource is BindingSource && ((DataView)((BindingSource)g.DataSource).List).Table == table);
+        }
+
+        /// <summary>Brings a control's tab pages to the front, as the user does before using it.</summary>
+        private static void ShowPageOf(Control pControl)
+        {
+            for (Control page = pControl; page.Parent != null; page = page.Parent)
+            {
+                if (page is TabPage)
+                {
+                    ((TabControl)page.Parent).SelectedTab = (TabPage)page;
+                }
+            }
+            Application.DoEvents();
+        }
+
+        private static IEnumerable<Control> Descendants(Control pParent)
+        {
+            foreach (Control child in pParent.Controls)
+            {
+                yield return child;
+                foreach (Control descendant in Descendants(child))
+                {
+                    yield return descendant;
+                }
+            }
         }
 
         public string LastMessage

@@ -101,6 +101,28 @@ namespace Janus.Windows.GridEX
             }
         }
 
+        /// <summary>
+        /// The grid's menu opens over the card too, except over the editors, which keep their
+        /// own (Mono gives a child control no menu of its parent's).
+        /// </summary>
+        protected override void OnContextMenuStripChanged(EventArgs e)
+        {
+            base.OnContextMenuStripChanged(e);
+            ShareMenu(this);
+        }
+
+        private void ShareMenu(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (!editors.Contains(child))
+                {
+                    child.ContextMenuStrip = ContextMenuStrip;
+                    ShareMenu(child);
+                }
+            }
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing)

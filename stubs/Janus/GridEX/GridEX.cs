@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace Janus.Windows.GridEX
@@ -276,11 +275,15 @@ namespace Janus.Windows.GridEX
             DataGridView grid = new DataGridView();
             grid.Dock = DockStyle.Fill;
             grid.AutoGenerateColumns = false;
+            // New records come from the entry grid, deletes from Grid_KeyDown.
             grid.AllowUserToAddRows = false;
+            grid.AllowUserToDeleteRows = false;
             grid.SelectionMode = DataGridViewSelectionMode.RowHeaderSelect;
             grid.ContextMenuStrip = ContextMenuStrip;
-            grid.AllowUserToDeleteRows = false;
             grid.KeyDown += (sender, e) => Grid_KeyDown(level, e);
+            // Mono leaves the focus nowhere after a message box (the form asks before a delete),
+            // and a click alone does not bring it back to the grid.
+            grid.MouseDown += (sender, e) => grid.Focus();
             grid.CellValueChanged += Grid_CellValueChanged;
             grid.CellEndEdit += Grid_CellEndEdit;
             grid.CellFormatting += Grid_CellFormatting;
@@ -733,18 +736,6 @@ namespace Janus.Windows.GridEX
             return gridColumn;
         }
 
-        private static object ValueForText(GridEXColumn column, string text)
-        {
-            foreach (GridEXValueListItem item in column.EditValueList)
-            {
-                if (item.Text == text)
-                {
-                    return item.Value;
-                }
-            }
-            return text;
-        }
-
         private static GridEXColumn ColumnOf(object sender, int columnIndex)
         {
             DataGridView grid = (DataGridView)sender;
@@ -762,14 +753,11 @@ namespace Janus.Windows.GridEX
             {
                 return;
             }
-            foreach (GridEXValueListItem item in column.EditValueList)
+            string text = column.TextForValue(e.Value);
+            if (text != null)
             {
-                if (Equals(item.Value, e.Value) || item.Value != null && item.Value.ToString() == e.Value.ToString())
-                {
-                    e.Value = item.Text;
-                    e.FormattingApplied = true;
-                    return;
-                }
+                e.Value = text;
+                e.FormattingApplied = true;
             }
         }
 
@@ -820,6 +808,7 @@ namespace Janus.Windows.GridEX
                     MessageBox.Show(ex.Message, Name);
                 }
             }
+            grid.Focus();
         }
 
         private void Grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
@@ -851,54 +840,6 @@ namespace Janus.Windows.GridEX
                 && e.Exception != null)
             {
                 MessageBox.Show(e.Exception.Message, Name);
-            }
-        }
-
-        /// <summary>
-        /// A value-list cell: its drop-down holds the item texts, and a chosen text is stored as
-        /// the item's value (Mono's combo cell raises no CellParsing to do it in).
-        /// </summary>
-        private sealed class ValueListCell : DataGridViewComboBoxCell
-        {
-            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle,
-                TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
-            {
-                GridEXColumn column = OwningColumn == null ? null : OwningColumn.Tag as GridEXColumn;
-                if (column != null && column.UsesValueList && formattedValue is string)
-                {
-                    return ValueForText(column, (string)formattedValue);
-                }
-                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
-            }
-        }
-
-        /// <summary>The one-row grid new records are typed into; Enter adds the record.</summary>
-        private sealed class EntryGrid : DataGridView
-        {
-            public event EventHandler EnterPressed;
-
-            /// <summary>Enter while a cell is being edited.</summary>
-            protected override bool ProcessDialogKey(Keys keyData)
-            {
-                if (keyData == Keys.Enter && EnterPressed != null)
-                {
-                    EndEdit();
-                    EnterPressed(this, EventArgs.Empty);
-                    return true;
-                }
-                return base.ProcessDialogKey(keyData);
-            }
-
-            /// <summary>Enter while no cell is being edited.</summary>
-            protected override void OnKeyDown(KeyEventArgs e)
-            {
-                if (e.KeyData == Keys.Enter && EnterPressed != null)
-                {
-                    e.Handled = true;
-                    EnterPressed(this, EventArgs.Empty);
-                    return;
-                }
-                base.OnKeyDown(e);
             }
         }
 

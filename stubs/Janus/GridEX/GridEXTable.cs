@@ -124,6 +124,32 @@ namespace Janus.Windows.GridEX
             get { return hasValueList && editValueList != null; }
         }
 
+        /// <summary>The value of the list item with this text; the text itself if none has it.</summary>
+        internal object ValueForText(string text)
+        {
+            foreach (GridEXValueListItem item in editValueList)
+            {
+                if (item.Text == text)
+                {
+                    return item.Value;
+                }
+            }
+            return text;
+        }
+
+        /// <summary>The text of the list item with this value, or null if none has it.</summary>
+        internal string TextForValue(object value)
+        {
+            foreach (GridEXValueListItem item in editValueList)
+            {
+                if (Equals(item.Value, value) || item.Value != null && item.Value.ToString() == value.ToString())
+                {
+                    return item.Text;
+                }
+            }
+            return null;
+        }
+
         private void Changed()
         {
             table.OnColumnChanged(this);

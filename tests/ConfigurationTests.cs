@@ -11,13 +11,6 @@ namespace melmeVio.Tests
 {
     public class ConfigurationTests
     {
-        private static string NewFile(string pName)
-        {
-            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(folder);
-            return Path.Combine(folder, pName);
-        }
-
         /// <summary>The rows of the table a device grid shows.</summary>
         private static DataRowCollection Shown(FormDriver pDriver, string pGrid)
         {
@@ -87,7 +80,7 @@ namespace melmeVio.Tests
         [Fact]
         public void Open_FillsThePagesAndTheThreeDeviceGrids()
         {
-            string cfg = NewFile("gw.xml");
+            string cfg = Path.Combine(FormDriver.NewFolder(), "gw.xml");
             File.WriteAllText(cfg, Configuration(true));
             using (FormDriver driver = new FormDriver())
             {
@@ -122,7 +115,7 @@ namespace melmeVio.Tests
         [Fact]
         public void Open_AFileMissingARequiredSection_SaysWhichSectionFailed()
         {
-            string cfg = NewFile("gw.xml");
+            string cfg = Path.Combine(FormDriver.NewFolder(), "gw.xml");
             File.WriteAllText(cfg, Configuration(false));
             using (FormDriver driver = new FormDriver())
             {
@@ -135,7 +128,7 @@ namespace melmeVio.Tests
         [Fact]
         public void Save_WritesThePages_KeepsTheEarlierFileAsBak_AndOpeningGivesTheSameValuesBack()
         {
-            string cfg = NewFile("gw.xml");
+            string cfg = Path.Combine(FormDriver.NewFolder(), "gw.xml");
             using (FormDriver driver = new FormDriver())
             {
                 driver.Get<TextBox>("txtUAServerName").Text = "UA1";

@@ -13,9 +13,7 @@ namespace melmeVio.Tests
 
         private static string NewFile(string pName, string pContent)
         {
-            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(folder);
-            string file = Path.Combine(folder, pName);
+            string file = Path.Combine(FormDriver.NewFolder(), pName);
             File.WriteAllText(file, pContent);
             return file;
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -29,6 +30,14 @@ namespace melmeVio.Tests
             _timer.Interval = 50;
             _timer.Tick += AnswerModal;
             _timer.Start();
+        }
+
+        /// <summary>A new empty folder for a test's files.</summary>
+        public static string NewFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            return folder;
         }
 
         public T Get<T>(string pName)

@@ -13,9 +13,7 @@ namespace melmeVio.Tests
         [Fact]
         public void AddRtus_DeleteOneAfterConfirming_AndSwitchViews()
         {
-            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(folder);
-            string csv = Path.Combine(folder, "tags.csv");
+            string csv = Path.Combine(FormDriver.NewFolder(), "tags.csv");
             File.WriteAllText(csv, "item,name,type,address,class,saddressindex,enable\n1,m1,AI,7,1,3,1\n2,s1,SYS,1,1,0,1\n3,m2,DI,1,1,4\n");
             using (FormDriver driver = new FormDriver())
             {

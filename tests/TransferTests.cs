@@ -9,13 +9,6 @@ namespace melmeVio.Tests
 {
     public class TransferTests
     {
-        private static string NewFolder()
-        {
-            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(folder);
-            return folder;
-        }
-
         private static void PointSettingsAtTheFep(FormDriver pDriver)
         {
             pDriver.Get<TextBox>("txtIPaddress").Text = "127.0.0.1";
@@ -27,7 +20,7 @@ namespace melmeVio.Tests
         [Fact]
         public void TransferToFep_SendsTheFileAndItsBak_AndTheRedundantFepGetsItWithItsRedIP()
         {
-            string folder = NewFolder();
+            string folder = FormDriver.NewFolder();
             string cfg = Path.Combine(folder, "gw.xml");
             using (StandIn fep = StandIn.Fep("127.0.0.1", Path.Combine(folder, "fep"), "runtime"))
             using (StandIn redundantFep = StandIn.Fep("127.0.0.2", Path.Combine(folder, "redfep"), "runtime"))
@@ -55,7 +48,7 @@ namespace melmeVio.Tests
         [Fact]
         public void TransferToFep_WithNoFepRunning_ShowsTheFtpError()
         {
-            string folder = NewFolder();
+            string folder = FormDriver.NewFolder();
             using (FormDriver driver = new FormDriver())
             {
                 PointSettingsAtTheFep(driver);

@@ -16,11 +16,14 @@ namespace melmeVio
             if (OFD.ShowDialog() == DialogResult.OK)
             {
                 // Tables are cleared only after OK, so cancelling keeps the current configuration;
-                // both protocols' tables empty before ReadCfg fills them.
+                // the three protocols' tables empty before ReadCfg fills them.
                 BlockTable.Rows.Clear();
                 DeviceTable.Rows.Clear();
                 BlockTable104.Rows.Clear();
                 DeviceTable104.Rows.Clear();
+                TagTableModbus.Rows.Clear();
+                BlockTableModbus.Rows.Clear();
+                DeviceTableModbus.Rows.Clear();
                 ReadCfg(OFD.FileName);
             }
         }

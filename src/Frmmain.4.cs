@@ -420,25 +420,24 @@ namespace melmeVio
                 obj = "dnps";
                 nodelist = xd.GetElementsByTagName("dnps");
 
-                // The value from the file is written into the item each combo currently has
-                // selected, rather than being used to choose an item. A combo with no selection,
-                // or a missing comG attribute, ends the whole load at this point.
-                comG1.SelectedItem.Value = nodelist[0].Attributes["comG1"].Value;
-                comG2.SelectedItem.Value = nodelist[0].Attributes["comG2"].Value;
-                comG3.SelectedItem.Value = nodelist[0].Attributes["comG3"].Value;
-                comG4.SelectedItem.Value = nodelist[0].Attributes["comG4"].Value;
-                comG10.SelectedItem.Value = nodelist[0].Attributes["comG10"].Value;
-                comG11.SelectedItem.Value = nodelist[0].Attributes["comG11"].Value;
-                comG20.SelectedItem.Value = nodelist[0].Attributes["comG20"].Value;
-                comG21.SelectedItem.Value = nodelist[0].Attributes["comG21"].Value;
-                comG22.SelectedItem.Value = nodelist[0].Attributes["comG22"].Value;
-                comG23.SelectedItem.Value = nodelist[0].Attributes["comG23"].Value;
-                comG30_1.SelectedItem.Value = nodelist[0].Attributes["comG30_1"].Value;
-                comG32_1.SelectedItem.Value = nodelist[0].Attributes["comG32_1"].Value;
-                comG30_2.SelectedItem.Value = nodelist[0].Attributes["comG30_2"].Value;
-                comG32_2.SelectedItem.Value = nodelist[0].Attributes["comG32_2"].Value;
-                comG40.SelectedItem.Value = nodelist[0].Attributes["comG40"].Value;
-                comG42.SelectedItem.Value = nodelist[0].Attributes["comG42"].Value;
+                // The value from the file chooses the combo's item. A missing comG attribute ends
+                // the whole load at this point.
+                comG1.SelectedValue = nodelist[0].Attributes["comG1"].Value;
+                comG2.SelectedValue = nodelist[0].Attributes["comG2"].Value;
+                comG3.SelectedValue = nodelist[0].Attributes["comG3"].Value;
+                comG4.SelectedValue = nodelist[0].Attributes["comG4"].Value;
+                comG10.SelectedValue = nodelist[0].Attributes["comG10"].Value;
+                comG11.SelectedValue = nodelist[0].Attributes["comG11"].Value;
+                comG20.SelectedValue = nodelist[0].Attributes["comG20"].Value;
+                comG21.SelectedValue = nodelist[0].Attributes["comG21"].Value;
+                comG22.SelectedValue = nodelist[0].Attributes["comG22"].Value;
+                comG23.SelectedValue = nodelist[0].Attributes["comG23"].Value;
+                comG30_1.SelectedValue = nodelist[0].Attributes["comG30_1"].Value;
+                comG32_1.SelectedValue = nodelist[0].Attributes["comG32_1"].Value;
+                comG30_2.SelectedValue = nodelist[0].Attributes["comG30_2"].Value;
+                comG32_2.SelectedValue = nodelist[0].Attributes["comG32_2"].Value;
+                comG40.SelectedValue = nodelist[0].Attributes["comG40"].Value;
+                comG42.SelectedValue = nodelist[0].Attributes["comG42"].Value;
 
 
                 // The rtu elements are optional. With none present, no device tables are filled

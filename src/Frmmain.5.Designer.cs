@@ -220,10 +220,6 @@ namespace melmeVio
             this.richTextBox5.ReadOnly = true;
             this.richTextBox5.Size = new System.Drawing.Size(485, 88);
             this.richTextBox5.TabIndex = 9;
-            this.richTextBox5.Text = "1 - Set the IP address of the redundant FEP and the redundancy parameters\n2 - Tra" +
-    "nsfer to FEP sends the configuration to this FEP and, when Redundancy is enabled" +
-    ", to the redundant FEP too (its Redundant FEP IP set to this FEP\'s IP address)\n3 " +
-    "- Enable the secondary redundancy LAN to set the dedicated IP of both servers";
             // 
             // uiGroupBox3
             // 
@@ -479,8 +475,6 @@ namespace melmeVio
             this.richTextBox6.ReadOnly = true;
             this.richTextBox6.Size = new System.Drawing.Size(485, 73);
             this.richTextBox6.TabIndex = 15;
-            this.richTextBox6.Text = "1 - Set the Ignition database server IP, port, SID, user name and password\n2 - Se" +
-    "t the names of the Ignition sqlth_te and sql_data tables the FEP writes to";
             // 
             // txtIgnitionPort
             // 

@@ -158,7 +158,7 @@ namespace melmeVio
                     int.Parse(txtIEC104GIPollPeriod.Text), int.Parse(txtIEC104CIPeriod.Text), int.Parse(txtIEC104TSPeriod.Text), int.Parse(txtIEC104CNTFrezPeriod.Text),
                     cbIEC104DefualtDO.SelectedValue.ToString(), int.Parse(txtIEC104AppTimeout.Text), cbIEC104PhysicalLayer.SelectedValue.ToString(), txtIEC104RTUIP.Text, int.Parse(txtIEC104TCPPort.Text), int.Parse(txtIEC104COMPort.Text), int.Parse(txtIEC104BaudRate.Text),
                     cbIEC104BalanceMode.SelectedValue.ToString(), int.Parse(txtIEC104LAZ.Text), int.Parse(txtIEC104COTZ.Text), int.Parse(txtIEC104CAOAZ.Text), int.Parse(txtIEC104IOZ.Text), int.Parse(txtIEC104KParam.Text), int.Parse(txtIEC104WParam.Text),
-                    int.Parse(txtIEC104T0.Text), int.Parse(txtIEC104T1.Text), int.Parse(txtIEC104T2.Text), int.Parse(txtIEC104T3.Text), int.Parse(txtIEC104SBOTimeout.Text), 100, chIEC104LoggingEnable.Checked, int.Parse(txtIEC104DataLoggingPeriod.Text), txtDNPMRTUEnable.Checked);
+                    int.Parse(txtIEC104T0.Text), int.Parse(txtIEC104T1.Text), int.Parse(txtIEC104T2.Text), int.Parse(txtIEC104T3.Text), int.Parse(txtIEC104SBOTimeout.Text), 100, chIEC104LoggingEnable.Checked, int.Parse(txtIEC104DataLoggingPeriod.Text), chIEC104RTUEnable.Checked);
                 // System tags take addresses 1 to 11 in this fixed order. The same list is
                 // repeated in IEC104FromCSV and IEC104FromSample, so a change here must be made in
                 // all three.
@@ -204,7 +204,7 @@ namespace melmeVio
                         int.Parse(txtIEC104GIPollPeriod.Text), int.Parse(txtIEC104CIPeriod.Text), int.Parse(txtIEC104TSPeriod.Text), int.Parse(txtIEC104CNTFrezPeriod.Text),
                         cbIEC104DefualtDO.SelectedValue.ToString(), int.Parse(txtIEC104AppTimeout.Text), cbIEC104PhysicalLayer.SelectedValue.ToString(), txtIEC104RTUIP.Text, int.Parse(txtIEC104TCPPort.Text), int.Parse(txtIEC104COMPort.Text), int.Parse(txtIEC104BaudRate.Text),
                         cbIEC104BalanceMode.SelectedValue.ToString(), int.Parse(txtIEC104LAZ.Text), int.Parse(txtIEC104COTZ.Text), int.Parse(txtIEC104CAOAZ.Text), int.Parse(txtIEC104IOZ.Text), int.Parse(txtIEC104KParam.Text), int.Parse(txtIEC104WParam.Text),
-                        int.Parse(txtIEC104T0.Text), int.Parse(txtIEC104T1.Text), int.Parse(txtIEC104T2.Text), int.Parse(txtIEC104T3.Text), int.Parse(txtIEC104SBOTimeout.Text), 100, chIEC104LoggingEnable.Checked, int.Parse(txtIEC104DataLoggingPeriod.Text), txtDNPMRTUEnable.Checked);
+                        int.Parse(txtIEC104T0.Text), int.Parse(txtIEC104T1.Text), int.Parse(txtIEC104T2.Text), int.Parse(txtIEC104T3.Text), int.Parse(txtIEC104SBOTimeout.Text), 100, chIEC104LoggingEnable.Checked, int.Parse(txtIEC104DataLoggingPeriod.Text), chIEC104RTUEnable.Checked);
                     BlockTable104.Rows.Add(txtIEC104RTUNAme.Text, "RTUStatus", "SYS", 1, 1, 0, "True");
                     BlockTable104.Rows.Add(txtIEC104RTUNAme.Text, "SendTS", "SYS", 2, 1, 0, "True");
                     BlockTable104.Rows.Add(txtIEC104RTUNAme.Text, "SendGI", "SYS", 3, 1, 0, "True");
@@ -344,7 +344,7 @@ namespace melmeVio
                     int.Parse(txtIEC104GIPollPeriod.Text), int.Parse(txtIEC104CIPeriod.Text), int.Parse(txtIEC104TSPeriod.Text), int.Parse(txtIEC104CNTFrezPeriod.Text),
                     cbIEC104DefualtDO.SelectedValue.ToString(), int.Parse(txtIEC104AppTimeout.Text), cbIEC104PhysicalLayer.SelectedValue.ToString(), txtIEC104RTUIP.Text, int.Parse(txtIEC104TCPPort.Text), int.Parse(txtIEC104COMPort.Text), int.Parse(txtIEC104BaudRate.Text),
                     cbIEC104BalanceMode.SelectedValue.ToString(), int.Parse(txtIEC104LAZ.Text), int.Parse(txtIEC104COTZ.Text), int.Parse(txtIEC104CAOAZ.Text), int.Parse(txtIEC104IOZ.Text), int.Parse(txtIEC104KParam.Text), int.Parse(txtIEC104WParam.Text),
-                    int.Parse(txtIEC104T0.Text), int.Parse(txtIEC104T1.Text), int.Parse(txtIEC104T2.Text), int.Parse(txtIEC104T3.Text), int.Parse(txtIEC104SBOTimeout.Text), 100, chIEC104LoggingEnable.Checked, int.Parse(txtIEC104DataLoggingPeriod.Text), txtDNPMRTUEnable.Checked);
+                    int.Parse(txtIEC104T0.Text), int.Parse(txtIEC104T1.Text), int.Parse(txtIEC104T2.Text), int.Parse(txtIEC104T3.Text), int.Parse(txtIEC104SBOTimeout.Text), 100, chIEC104LoggingEnable.Checked, int.Parse(txtIEC104DataLoggingPeriod.Text), chIEC104RTUEnable.Checked);
                 BlockTable104.Rows.Add(txtIEC104RTUNAme.Text, "RTUStatus", "SYS", 1, 1, 0, "True");
                 BlockTable104.Rows.Add(txtIEC104RTUNAme.Text, "SendTS", "SYS", 2, 1, 0, "True");
                 BlockTable104.Rows.Add(txtIEC104RTUNAme.Text, "SendGI", "SYS", 3, 1, 0, "True");

@@ -16,6 +16,7 @@ namespace melmeVio
         {
 
 
+            OFD2.FileName = "";
             OFD2.ShowDialog();
 
             if (OFD2.FileName != "")
@@ -29,7 +30,7 @@ namespace melmeVio
                         txtIEC104RTUIP.Text, int.Parse(txtIEC104TCPPort.Text), int.Parse(txtIEC104COMPort.Text), int.Parse(txtIEC104BaudRate.Text), cbIEC104BalanceMode.SelectedValue.ToString(),
                         int.Parse(txtIEC104LAZ.Text), int.Parse(txtIEC104COTZ.Text), int.Parse(txtIEC104CAOAZ.Text), int.Parse(txtIEC104IOZ.Text),
                         int.Parse(txtIEC104KParam.Text), int.Parse(txtIEC104WParam.Text), int.Parse(txtIEC104T0.Text), int.Parse(txtIEC104T1.Text), int.Parse(txtIEC104T2.Text),
-                        int.Parse(txtIEC104T3.Text), int.Parse(txtIEC104SBOTimeout.Text), 100, chIEC104LoggingEnable.Checked, int.Parse(txtIEC104DataLoggingPeriod.Text), txtDNPMRTUEnable.Checked);
+                        int.Parse(txtIEC104T3.Text), int.Parse(txtIEC104SBOTimeout.Text), 100, chIEC104LoggingEnable.Checked, int.Parse(txtIEC104DataLoggingPeriod.Text), chIEC104RTUEnable.Checked);
 
                         BlockTable104.Rows.Add(txtIEC104RTUNAme.Text, "RTUStatus", "SYS", 1, 1, 0, "True");
                         BlockTable104.Rows.Add(txtIEC104RTUNAme.Text, "SendTS", "SYS", 2, 1, 0, "True");
@@ -75,6 +76,7 @@ namespace melmeVio
         }
         void IEC104FromVelvatixSoftLogic()
         {
+            OFD2.FileName = "";
             OFD2.ShowDialog();
             if (OFD2.FileName != "")
             {
@@ -87,7 +89,7 @@ namespace melmeVio
                         txtIEC104RTUIP.Text, int.Parse(txtIEC104TCPPort.Text), int.Parse(txtIEC104COMPort.Text), int.Parse(txtIEC104BaudRate.Text), cbIEC104BalanceMode.SelectedValue.ToString(),
                         int.Parse(txtIEC104LAZ.Text), int.Parse(txtIEC104COTZ.Text), int.Parse(txtIEC104CAOAZ.Text), int.Parse(txtIEC104IOZ.Text),
                         int.Parse(txtIEC104KParam.Text), int.Parse(txtIEC104WParam.Text), int.Parse(txtIEC104T0.Text), int.Parse(txtIEC104T1.Text), int.Parse(txtIEC104T2.Text),
-                        int.Parse(txtIEC104T3.Text), int.Parse(txtIEC104SBOTimeout.Text), 100, chIEC104LoggingEnable.Checked, int.Parse(txtIEC104DataLoggingPeriod.Text), txtDNPMRTUEnable.Checked);
+                        int.Parse(txtIEC104T3.Text), int.Parse(txtIEC104SBOTimeout.Text), 100, chIEC104LoggingEnable.Checked, int.Parse(txtIEC104DataLoggingPeriod.Text), chIEC104RTUEnable.Checked);
 
                     BlockTable104.Rows.Add(txtIEC104RTUNAme.Text, "RTUStatus", "SYS", 1, 1, 0, "True");
                     BlockTable104.Rows.Add(txtIEC104RTUNAme.Text, "SendTS", "SYS", 2, 1, 0, "True");
@@ -383,9 +385,9 @@ namespace melmeVio
                 try
                 {
                     MngFtp pFtp = new MngFtp("ftp://" + txtIPaddress.Text + ":21", txtFTPUser.Text, txtFTPPass.Text);
-                    if (File.Exists(Application.StartupPath + "\\license\\" + txtLicense.Text.Replace("-", "_") + ".lic"))
+                    if (File.Exists(Application.StartupPath + "\\License\\" + txtLicense.Text.Replace("-", "_") + ".lic"))
                     {
-                        pFtp.upload(txtRunTimePath.Text + "/license.lic", Application.StartupPath + "\\license\\" + txtLicense.Text.Replace("-", "_") + ".lic");
+                        pFtp.upload(txtRunTimePath.Text + "/license.lic", Application.StartupPath + "\\License\\" + txtLicense.Text.Replace("-", "_") + ".lic");
                         MessageBox.Show("License is Transfered to controller ");
                     }
                     else

@@ -717,17 +717,17 @@ namespace melmeVio
             this.Text = "velvatixFEP configurator "+" Version "
                 +"1.0.0 RC18"
                 +" 7 " + " Nob " + "2020";
-            richTextBox1.Text = "velvatixControl FEP " + " configurator." + "\r";
-            richTextBox1.Text = richTextBox1.Text+ "Version 1.0.0 RC18" + "\r";
+            richTextBox1.Text = "velvatixControl FEP " + " configurator." + "\n";
+            richTextBox1.Text = richTextBox1.Text+ "Version 1.0.0 RC18" + "\n";
 
             richTextBox1.Text = richTextBox1.Text + "support " + " email : support@configurator.example" +
-              "\r" ;
+              "\n" ;
             richTextBox1.Text = richTextBox1.Text + "Date :7 " + "Nov  " + "2020"
-                 + " " + "\r";
+                 + " " + "\n";
             richTextBox1.Text = richTextBox1.Text
                 + "Version : 1.0.0  RC18"
-                + "\r";
-            richTextBox1.Text = richTextBox1.Text + "Web Site : " + "www.configurator.example" + "\r";
+                + "\n";
+            richTextBox1.Text = richTextBox1.Text + "Web Site : " + "www.configurator.example" + "\n";
 
 
 

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
+using Janus.Windows.EditControls;
 using Janus.Windows.GridEX.EditControls;
 using Xunit;
 
@@ -38,13 +39,10 @@ namespace melmeVio.Tests
             }
         }
 
-        private static string Configuration(bool pWithDatabase)
+        private static string Configuration(int pLoggingThreads)
         {
             StringBuilder cfg = new StringBuilder("<dnpcfg><opcua servername=\"UA7\" tcpport=\"4840\" UseUTC=\"1\" MaxEventNum=\"500\" />");
-            if (pWithDatabase)
-            {
-                cfg.Append("<database Enable=\"1\" LoggingThreads=\"3\" DBServerIP=\"db1\" DatabaseType=\"MSSQL\" />");
-            }
+            cfg.AppendFormat("<database Enable=\"1\" LoggingThreads=\"{0}\" DBServerIP=\"db1\" DatabaseType=\"MSSQL\" />", pLoggingThreads);
             cfg.Append("<Redundancy Enable=\"1\" RedIP=\"127.0.0.2\" RedPort=\"6001\" SecLANEnable=\"1\" SecRedIP1=\"10.1.1.1\" />");
             for (int slave = 1; slave <= 7; slave++)
             {
@@ -81,9 +79,11 @@ namespace melmeVio.Tests
         public void Open_FillsThePagesAndTheThreeDeviceGrids()
         {
             string cfg = Path.Combine(FormDriver.NewFolder(), "gw.xml");
-            File.WriteAllText(cfg, Configuration(true));
+            File.WriteAllText(cfg, Configuration(3));
             using (FormDriver driver = new FormDriver())
             {
+                // A Modbus RTU that the file does not hold goes.
+                driver.Click("toolStripMenuItem9");
                 driver.Click("openToolStripMenuItem", cfg);
 
                 Assert.Equal("Configuration File is opened Correctly", driver.LastMessage);
@@ -95,6 +95,7 @@ namespace melmeVio.Tests
                 Assert.Equal("127.0.0.2", driver.Get<TextBox>("txtRedIP").Text);
                 Assert.True(driver.Get<CheckBox>("Slave2Enable").Checked);
                 Assert.False(driver.Get<CheckBox>("Slave1Enable").Checked);
+                Assert.Equal("1-Packed Format", driver.Get<UIComboBox>("comG1").Text);
 
                 DataRowCollection dnp3 = Shown(driver, "gridEX1Device");
                 Assert.Equal(new[] { "R1", "R2" }, dnp3.Cast<DataRow>().Select(r => (string)r["RTUName"]));
@@ -106,17 +107,17 @@ namespace melmeVio.Tests
                 Assert.Equal("I1", iec104[0]["RTUName"]);
                 Assert.Equal(7, iec104[0].GetChildRows("Device_Block104").Single()["IECAddress"]);
                 DataRowCollection modbus = Shown(driver, "gridEX1DeviceModbus");
-                Assert.Equal("M1", modbus[0]["RTUName"]);
+                Assert.Equal("M1", modbus.Cast<DataRow>().Single()["RTUName"]);
                 DataRow block = modbus[0].GetChildRows("Device_BlockModbus").Single();
                 Assert.Equal(new[] { true, false }, block.GetChildRows("Device_BlockModbus2").Select(t => (bool)t["Enable"]));
             }
         }
 
         [Fact]
-        public void Open_AFileMissingARequiredSection_SaysWhichSectionFailed()
+        public void Open_ALoggingThreadsValueOutOfRange_SaysWhichSectionFailed()
         {
             string cfg = Path.Combine(FormDriver.NewFolder(), "gw.xml");
-            File.WriteAllText(cfg, Configuration(false));
+            File.WriteAllText(cfg, Configuration(17));
             using (FormDriver driver = new FormDriver())
             {
                 driver.Click("openToolStripMenuItem", cfg);

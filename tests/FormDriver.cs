@@ -108,7 +108,7 @@ namespace melmeVio.Tests
         }
 
         /// <summary>Brings a control's tab pages to the front, as the user does before using it.</summary>
-        private static void ShowPageOf(Control pControl)
+        public static void ShowPageOf(Control pControl)
         {
             for (Control page = pControl; page.Parent != null; page = page.Parent)
             {

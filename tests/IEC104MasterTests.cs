@@ -20,6 +20,7 @@ namespace melmeVio.Tests
                 driver.Click("fromSampleToolStripMenuItem1");
                 Assert.Equal("IEC104 RTU is added to List", driver.LastMessage);
                 driver.Get<TextBox>("txtIEC104RTUNAme").Text = "RTU2";
+                driver.Get<CheckBox>("chIEC104RTUEnable").Checked = false;
                 driver.Click("fromCSVToolStripMenuItem1", csv);
                 Assert.Equal("IEC104 RTU is added to List", driver.LastMessage);
                 DataTable blocks = driver.Get<DataTable>("BlockTable104");
@@ -30,6 +31,7 @@ namespace melmeVio.Tests
                 driver.DeleteRow("gridEX1Device104", 0, "Yes");
                 DataTable devices = driver.Get<DataTable>("DeviceTable104");
                 Assert.Equal("RTU2", devices.Rows.Cast<DataRow>().Single()["RTUName"]);
+                Assert.False((bool)devices.Rows[0]["Enable"]);
                 Assert.Equal(12, blocks.Rows.Count);
 
                 driver.Click("toolStripMenuItem7");
@@ -37,6 +39,15 @@ namespace melmeVio.Tests
                 driver.Click("toolStripMenuItem6");
                 Assert.Equal(View.TableView, driver.Get<GridEX>("gridEX1Device104").View);
                 Assert.Equal(1, devices.Rows.Count);
+
+                // A cancelled From XML or From velvatixSoftLogic dialog adds nothing, though a file was chosen before.
+                driver.Get<TextBox>("txtIEC104RTUNAme").Text = "CANCELX";
+                driver.Click("fromXMLToolStripMenuItem1");
+                driver.Get<TextBox>("txtIEC104RTUNAme").Text = "RTU3";
+                driver.Click("fromCSVToolStripMenuItem1", csv);
+                driver.Get<TextBox>("txtIEC104RTUNAme").Text = "CANCELX";
+                driver.Click("fromVelvatixSoftLogicToolStripMenuItem1");
+                Assert.Equal(new[] { "RTU2", "RTU3" }, devices.Rows.Cast<DataRow>().Select(r => (string)r["RTUName"]));
             }
         }
     }

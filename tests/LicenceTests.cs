@@ -39,13 +39,25 @@ namespace melmeVio.Tests
         }
 
         [Fact]
-        public void MoveLicense_WithNoLicenceFile_SaysSo()
+        public void MoveLicense_SendsTheLicenceFileThatGetLicenseWrites_OrSaysThereIsNone()
         {
+            string folder = FormDriver.NewFolder();
+            string licence = Path.Combine(Application.StartupPath, "License/KEY_2.lic");
+            File.Delete(licence);
+            using (StandIn fep = StandIn.Fep("127.0.0.1", folder, "runtime"))
             using (FormDriver driver = new FormDriver())
             {
+                TransferTests.PointSettingsAtTheFep(driver);
                 driver.Get<TextBox>("txtLicense").Text = "KEY-2";
                 driver.Click("BtnMoveLicense");
                 Assert.Equal("no License File", driver.LastMessage);
+
+                // A plain file, placed by hand where Get License writes its file.
+                Directory.CreateDirectory(Path.GetDirectoryName(licence));
+                File.WriteAllText(licence, "licence");
+                driver.Click("BtnMoveLicense");
+                Assert.Equal("License is Transfered to controller ", driver.LastMessage);
+                Assert.Equal("licence", File.ReadAllText(Path.Combine(folder, "runtime/license.lic")));
             }
         }
     }

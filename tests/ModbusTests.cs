@@ -25,10 +25,13 @@ namespace melmeVio.Tests
                 Assert.StartsWith("Modbus Adding Error = ", driver.LastMessage);
                 Assert.Equal(1, driver.Get<DataTable>("DeviceTableModbus").Rows.Count);
 
+                rtu["WriteMode"] = "CHW";
+                FormDriver.ShowPageOf(grid);
                 driver.Click("toolStripMenuItem12");
                 Assert.Equal(View.SingleCard, grid.View);
                 driver.Click("toolStripMenuItem11");
                 Assert.Equal(View.TableView, grid.View);
+                Assert.Equal("CHW", rtu["WriteMode"]);
             }
         }
     }

@@ -16,7 +16,7 @@ namespace melmeVio.Tests
             using (FormDriver driver = new FormDriver())
             {
                 Assert.StartsWith("velvatixFEP configurator", driver.Form.Text);
-                Assert.Contains("Version 1.0.0 RC18", driver.Get<RichTextBox>("richTextBox1").Text);
+                Assert.Equal("Version 1.0.0 RC18", driver.Get<RichTextBox>("richTextBox1").Lines[1]);
                 Assert.Equal(11, driver.Get<TabControl>("tabControl1").TabPages.Count);
                 GridEX grid = driver.Get<GridEX>("gridEX1Device");
                 Assert.NotNull(grid.RootTable.Columns["RTUName"]);

@@ -9,7 +9,7 @@ namespace melmeVio.Tests
 {
     public class TransferTests
     {
-        private static void PointSettingsAtTheFep(FormDriver pDriver)
+        internal static void PointSettingsAtTheFep(FormDriver pDriver)
         {
             pDriver.Get<TextBox>("txtIPaddress").Text = "127.0.0.1";
             pDriver.Get<TextBox>("txtRunTimePath").Text = "runtime";

@@ -21,7 +21,6 @@ namespace Janus.Windows.EditControls
         public new UIComboBoxItem SelectedItem
         {
             get { return base.SelectedItem as UIComboBoxItem; }
-            set { base.SelectedItem = value; }
         }
 
         /// <summary>The Value of the selected item, or null when nothing is selected.</summary>

@@ -144,6 +144,9 @@ namespace Janus.Windows.GridEX
             {
                 ComboBox combo = new ComboBox();
                 combo.DropDownStyle = ComboBoxStyle.DropDownList;
+                // Its own context before the list: one given later selects item 0 and writes it
+                // into the record.
+                combo.BindingContext = new BindingContext();
                 combo.DataSource = new List<GridEXValueListItem>(column.EditValueList);
                 combo.DisplayMember = "Text";
                 combo.ValueMember = "Value";

@@ -32,7 +32,6 @@ namespace Janus.Windows.GridEX
     /// <summary>How the grid is drawn; only kept, the grid has one look.</summary>
     public enum VisualStyle
     {
-        Standard,
         Office2007
     }
 

@@ -9,13 +9,6 @@ namespace Janus.Windows.GridEX
     /// <summary>Raised before a record is deleted; setting Cancel keeps it.</summary>
     public class RowActionCancelEventArgs : CancelEventArgs
     {
-        public RowActionCancelEventArgs(GridEXRow row)
-        {
-            Row = row;
-        }
-
-        /// <summary>The record about to be deleted.</summary>
-        public GridEXRow Row { get; private set; }
     }
 
     public delegate void RowActionCancelEventHandler(object sender, RowActionCancelEventArgs e);
@@ -23,12 +16,6 @@ namespace Janus.Windows.GridEX
     /// <summary>Raised for an action on a cell of a column.</summary>
     public class ColumnActionEventArgs : EventArgs
     {
-        public ColumnActionEventArgs(GridEXColumn column)
-        {
-            Column = column;
-        }
-
-        public GridEXColumn Column { get; private set; }
     }
 
     public delegate void ColumnActionEventHandler(object sender, ColumnActionEventArgs e);

@@ -19,8 +19,6 @@ namespace Janus.Windows.GridEX
     /// </summary>
     public class GridEX : UserControl, ISupportInitialize
     {
-        private static readonly Color AlternateRowColor = Color.FromArgb(235, 241, 250);
-
         private readonly List<Level> levels = new List<Level>();
         private CardPanel card;
         private object dataSource;
@@ -29,7 +27,6 @@ namespace Janus.Windows.GridEX
         private InheritableBoolean allowAddNew = InheritableBoolean.Default;
         private InheritableBoolean allowDelete = InheritableBoolean.Default;
         private InheritableBoolean allowEdit = InheritableBoolean.Default;
-        private bool alternatingColors;
         private SelectionMode selectionMode = SelectionMode.SingleSelection;
         private View view = View.TableView;
 
@@ -79,12 +76,8 @@ namespace Janus.Windows.GridEX
             set { allowEdit = value; ApplySettings(); }
         }
 
-        /// <summary>Draws every other row in a light tint.</summary>
-        public bool AlternatingColors
-        {
-            get { return alternatingColors; }
-            set { alternatingColors = value; ApplySettings(); }
-        }
+        /// <summary>Kept as set; the grid has one look.</summary>
+        public bool AlternatingColors { get; set; }
 
         /// <summary>Kept as set; the grid has no group-by box.</summary>
         public bool GroupByBoxVisible { get; set; }
@@ -216,7 +209,7 @@ namespace Janus.Windows.GridEX
             RootTable = new GridEXTable(table, table.TableName);
             if (includeChildTables)
             {
-                AddChildTables(RootTable, 0);
+                AddChildTables(RootTable);
             }
 
             GridEXTable gridTable = RootTable;
@@ -238,18 +231,13 @@ namespace Janus.Windows.GridEX
             ShowView();
         }
 
-        private static void AddChildTables(GridEXTable table, int depth)
+        private static void AddChildTables(GridEXTable table)
         {
-            // Relations that lead back to a table already shown would never end.
-            if (depth > 8)
-            {
-                return;
-            }
             foreach (DataRelation relation in table.Source.ChildRelations)
             {
                 GridEXTable child = new GridEXTable(relation.ChildTable, relation.RelationName);
                 table.ChildTables.Add(child);
-                AddChildTables(child, depth + 1);
+                AddChildTables(child);
             }
         }
 
@@ -389,8 +377,6 @@ namespace Janus.Windows.GridEX
                 DataGridView grid = level.Grid;
                 grid.ReadOnly = allowEdit == InheritableBoolean.False;
                 grid.MultiSelect = level.Relation != null || selectionMode == SelectionMode.MultipleSelection;
-                grid.AlternatingRowsDefaultCellStyle.BackColor =
-                    alternatingColors ? AlternateRowColor : Color.Empty;
                 level.EntryPanel.Visible = AllowsAdd(level);
             }
             if (card != null)
@@ -785,12 +771,11 @@ namespace Janus.Windows.GridEX
             }
             foreach (DataRowView record in records)
             {
-                int index = level.Binding.IndexOf(record);
-                if (index < 0)
+                if (level.Binding.IndexOf(record) < 0)
                 {
                     continue;
                 }
-                RowActionCancelEventArgs args = new RowActionCancelEventArgs(new GridEXRow(index));
+                RowActionCancelEventArgs args = new RowActionCancelEventArgs();
                 if (DeletingRecord != null)
                 {
                     DeletingRecord(this, args);
@@ -816,7 +801,7 @@ namespace Janus.Windows.GridEX
             GridEXColumn column = ColumnOf(sender, e.ColumnIndex);
             if (column != null && e.RowIndex >= 0 && CellValueChanged != null)
             {
-                CellValueChanged(this, new ColumnActionEventArgs(column));
+                CellValueChanged(this, new ColumnActionEventArgs());
             }
         }
 
@@ -825,7 +810,7 @@ namespace Janus.Windows.GridEX
             GridEXColumn column = ColumnOf(sender, e.ColumnIndex);
             if (column != null && e.RowIndex >= 0 && CellEdited != null)
             {
-                CellEdited(this, new ColumnActionEventArgs(column));
+                CellEdited(this, new ColumnActionEventArgs());
             }
         }
 

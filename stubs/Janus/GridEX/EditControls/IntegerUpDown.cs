@@ -1,7 +1,6 @@
 // Stands in for the Janus WinForms controls (a commercial library that no package registry serves).
 // Own code, written from what the FEP configurator form uses, over the standard WinForms controls.
 
-using System;
 using System.Windows.Forms;
 
 namespace Janus.Windows.GridEX.EditControls
@@ -21,11 +20,11 @@ namespace Janus.Windows.GridEX.EditControls
             set { base.Maximum = value; }
         }
 
-        /// <summary>The number shown; a value outside Minimum..Maximum is brought to the nearer end.</summary>
+        /// <summary>The number shown; a value outside Minimum..Maximum throws.</summary>
         public new int Value
         {
             get { return (int)base.Value; }
-            set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
+            set { base.Value = value; }
         }
     }
 }

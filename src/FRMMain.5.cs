@@ -406,12 +406,13 @@ namespace melmeVio
                 OFD2.FileName = "";
                 if (OFD2.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
+                    DataRow drRTU = null;
                     try
                     {
                         if (DNP3Check4PreviousIP_Port(txtDNPMIP.Text, txtDNPMTCPPort.Text, txtDNPMRTUID.Text))
                         {
 
-                            DeviceTable.Rows.Add(new object[] { txtDNPMName.Text,
+                            drRTU = DeviceTable.Rows.Add(new object[] { txtDNPMName.Text,
                                                         txtDNPMMasterID.Text,
                                                         txtDNPMRTUID.Text,
                                                         comPhysicalLayer.Text,
@@ -482,6 +483,9 @@ namespace melmeVio
                     }
                     catch (Exception exp)
                     {
+                        // The RTU whose tags failed goes, and its blocks with it.
+                        if (drRTU != null)
+                            drRTU.Delete();
                         MessageBox.Show(exp.Message);
                     }
 
@@ -510,11 +514,12 @@ namespace melmeVio
                 OFD2.FileName = "";
                 if (OFD2.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
+                    DataRow drRTU = null;
                     try
                     {
                         if (DNP3Check4PreviousIP_Port(txtDNPMIP.Text, txtDNPMTCPPort.Text, txtDNPMRTUID.Text))
                         {
-                            DeviceTable.Rows.Add(new object[] { txtDNPMName.Text,
+                            drRTU = DeviceTable.Rows.Add(new object[] { txtDNPMName.Text,
                                                                 txtDNPMMasterID.Text,
                                                                 txtDNPMRTUID.Text,
                                                                 comPhysicalLayer.Text,
@@ -581,6 +586,9 @@ namespace melmeVio
                     }
                     catch (Exception exp)
                     {
+                        // The RTU whose tags failed goes, and its blocks with it.
+                        if (drRTU != null)
+                            drRTU.Delete();
                         MessageBox.Show(exp.Message);
                     }
 

@@ -13,7 +13,7 @@ namespace melmeVio
     public partial class Frmmain   
     {
          
-        private void SaveCfg(string pcfgFullPath)
+        private bool SaveCfg(string pcfgFullPath)
         {
             try
             {
@@ -800,6 +800,7 @@ namespace melmeVio
                 // The shown path is updated only after a complete write. On any exception this
                 // line is skipped and the box keeps the earlier name.
                 txtCfgName.Text = pcfgFullPath;
+                return true;
             }
             catch (Exception ex)
             {
@@ -807,6 +808,7 @@ namespace melmeVio
                 // plain message. The .bak file still holds the previous contents if the copy
                 // succeeded.
                 MessageBox.Show(ex.Message);
+                return false;
             }
 
         }

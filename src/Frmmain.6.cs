@@ -30,6 +30,7 @@ namespace melmeVio
             OFD2.FileName = "";
             if (OFD2.ShowDialog() == DialogResult.OK)
             {
+                System.Data.DataRow drRTU = null;
                 try
                 {
                     // The RTU is added only when this returns true. The RTU ID is passed as well
@@ -37,7 +38,7 @@ namespace melmeVio
                     if (DNP3Check4PreviousIP_Port(txtDNPMIP.Text, txtDNPMTCPPort.Text, txtDNPMRTUID.Text))
                     {
                         // add to RTU list
-                        DeviceTable.Rows.Add(txtDNPMName.Text, txtDNPMMasterID.Text,
+                        drRTU = DeviceTable.Rows.Add(txtDNPMName.Text, txtDNPMMasterID.Text,
                         txtDNPMRTUID.Text, comPhysicalLayer.Text, txtDNPMIP.Text, txtDNPMTCPPort.Text, txtDNPMCOM.Text, txtDNPMBaudrate.Text, txtDNPMAPPTimeout.Text,
                         txtDNPMEnUnsolicited.Checked,
                         txtDNPMLinkStatus.Text,
@@ -52,8 +53,8 @@ namespace melmeVio
                         );
                         // The device row and its system tags are added before the CSV is read. If
                         // a later line throws (for example a non-numeric address), the catch
-                        // reports it, but the device row, its system tags and any blocks already
-                        // read stay in the tables.
+                        // reports it and deletes the device row, which takes its system tags and
+                        // any blocks already read with it.
                         defineDNP3SysTags();
                         // add to Block list
                         if (OFD2.FileName != "")
@@ -91,7 +92,7 @@ namespace melmeVio
                                             String TagType = SS[3];
                                             String TagName = SS[4];
                                             // A non-numeric address throws and aborts the rest of
-                                            // the file, as noted above.
+                                            // the file, and the RTU is not added, as noted above.
                                             Int32 Address = Int32.Parse(SS[5]);
                                             String Group = SS[6];
                                             String Variation = SS[7];
@@ -128,6 +129,8 @@ namespace melmeVio
                 }
                 catch (Exception ex)
                 {
+                    if (drRTU != null)
+                        drRTU.Delete();
                     MessageBox.Show(ex.Message);
                 }
             }
@@ -195,11 +198,13 @@ namespace melmeVio
             OFD2.ShowDialog();
             if (OFD2.FileName != "")
             {
+                System.Data.DataRow drRTU = null;
                 try
                 {
                     // The device row and system tags are added before the file is parsed. A parse
-                    // failure part-way through leaves them, plus any blocks read so far, in place.
-                    DeviceTable104.Rows.Add(
+                    // failure part-way through deletes the device row, which takes them and any
+                    // blocks read so far with it.
+                    drRTU = DeviceTable104.Rows.Add(
                         txtIEC104RTUNAme.Text, int.Parse(txtIEC104MAsterID.Text), int.Parse(txtIEC104RTUID.Text),
                         int.Parse(txtIEC104GIPollPeriod.Text), int.Parse(txtIEC104CIPeriod.Text), int.Parse(txtIEC104TSPeriod.Text), int.Parse(txtIEC104CNTFrezPeriod.Text),
                         cbIEC104DefualtDO.SelectedValue.ToString(), int.Parse(txtIEC104AppTimeout.Text), cbIEC104PhysicalLayer.SelectedValue.ToString(), txtIEC104RTUIP.Text, int.Parse(txtIEC104TCPPort.Text), int.Parse(txtIEC104COMPort.Text), int.Parse(txtIEC104BaudRate.Text),
@@ -275,6 +280,8 @@ namespace melmeVio
                 }
                 catch (Exception ex)
                 {
+                    if (drRTU != null)
+                        drRTU.Delete();
                     MessageBox.Show("IEC104 Adding Error = " + ex.Message);
                 }
             }

@@ -21,10 +21,11 @@ namespace melmeVio
 
             if (OFD2.FileName != "")
             {
+                DataRow drRTU = null;
                 try
                 {
 
-                    DeviceTable104.Rows.Add(txtIEC104RTUNAme.Text, int.Parse(txtIEC104MAsterID.Text), int.Parse(txtIEC104RTUID.Text),
+                    drRTU = DeviceTable104.Rows.Add(txtIEC104RTUNAme.Text, int.Parse(txtIEC104MAsterID.Text), int.Parse(txtIEC104RTUID.Text),
                         int.Parse(txtIEC104GIPollPeriod.Text), int.Parse(txtIEC104CIPeriod.Text), int.Parse(txtIEC104TSPeriod.Text), int.Parse(txtIEC104CNTFrezPeriod.Text),
                       cbIEC104DefualtDO.SelectedValue.ToString(), int.Parse(txtIEC104AppTimeout.Text), cbIEC104PhysicalLayer.SelectedValue.ToString(),
                         txtIEC104RTUIP.Text, int.Parse(txtIEC104TCPPort.Text), int.Parse(txtIEC104COMPort.Text), int.Parse(txtIEC104BaudRate.Text), cbIEC104BalanceMode.SelectedValue.ToString(),
@@ -65,6 +66,9 @@ namespace melmeVio
                 }
                 catch (Exception e)
                 {
+                    // The RTU whose tags failed goes, and its blocks with it.
+                    if (drRTU != null)
+                        drRTU.Delete();
                     MessageBox.Show("IEC104 Adding Error = " + e.Message);
                 }
             }
@@ -80,10 +84,11 @@ namespace melmeVio
             OFD2.ShowDialog();
             if (OFD2.FileName != "")
             {
+                DataRow drRTU = null;
                 try
                 {
 
-                    DeviceTable104.Rows.Add(txtIEC104RTUNAme.Text, int.Parse(txtIEC104MAsterID.Text), int.Parse(txtIEC104RTUID.Text),
+                    drRTU = DeviceTable104.Rows.Add(txtIEC104RTUNAme.Text, int.Parse(txtIEC104MAsterID.Text), int.Parse(txtIEC104RTUID.Text),
                         int.Parse(txtIEC104GIPollPeriod.Text), int.Parse(txtIEC104CIPeriod.Text), int.Parse(txtIEC104TSPeriod.Text), int.Parse(txtIEC104CNTFrezPeriod.Text),
                       cbIEC104DefualtDO.SelectedValue.ToString(), int.Parse(txtIEC104AppTimeout.Text), cbIEC104PhysicalLayer.SelectedValue.ToString(),
                         txtIEC104RTUIP.Text, int.Parse(txtIEC104TCPPort.Text), int.Parse(txtIEC104COMPort.Text), int.Parse(txtIEC104BaudRate.Text), cbIEC104BalanceMode.SelectedValue.ToString(),
@@ -123,6 +128,9 @@ namespace melmeVio
                 }
                 catch (Exception e)
                 {
+                    // The RTU whose tags failed goes, and its blocks with it.
+                    if (drRTU != null)
+                        drRTU.Delete();
                     MessageBox.Show("IEC104 Adding Error = " + e.Message);
                 }
             }
@@ -475,7 +483,7 @@ namespace melmeVio
                 {
 
 
-                    string pRTUName = DeviceTable.Rows[pItem.GetRow().RowIndex]["RTUName"].ToString();
+                    string pRTUName = ((DataRowView)pItem.GetRow().DataRow)["RTUName"].ToString();
 
                     DataRow[] pTagList = BlockTable.Select("RTUName='" + pRTUName.Replace("'", "''") + "'");
 
@@ -539,7 +547,7 @@ namespace melmeVio
                 {
 
 
-                    string pRTUName = DeviceTable.Rows[pItem.GetRow().RowIndex]["RTUName"].ToString();
+                    string pRTUName = ((DataRowView)pItem.GetRow().DataRow)["RTUName"].ToString();
 
                     DataRow[] pTagList = BlockTable.Select("RTUName='" + pRTUName.Replace("'", "''") + "'");
 

@@ -30,7 +30,7 @@ namespace melmeVio
                 {
                   
                     Dictionary<string, int> usedAddress = new Dictionary<string, int>();
-                    string s = DeviceTable.Rows[item.GetRow().RowIndex]["RTUName"].ToString();
+                    string s = ((DataRowView)item.GetRow().DataRow)["RTUName"].ToString();
                     DataRow[] foundRows2 = BlockTable.Select("RTUName='" + EscapeFilterValue(s) + "'");
                     // An RTU with no rows in BlockTable gets no file.
                     if (foundRows2.Length != 0)

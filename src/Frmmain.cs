@@ -764,20 +764,21 @@ namespace melmeVio
         void SaveFile()
         {
             // With no current file name, the user is asked for one. A cancelled dialog leaves
-            // FileName empty, and then nothing is saved.
+            // FileName empty, and then nothing is saved. A failed save shows only its error.
             if (txtCfgName.Text == "")
             {
+                sfd.FileName = "";
                 sfd.ShowDialog();
                 if (sfd.FileName != "")
                 {
-                    SaveCfg(sfd.FileName);
-                    MessageBox.Show("Configuration Saved at " + sfd.FileName);
+                    if (SaveCfg(sfd.FileName))
+                        MessageBox.Show("Configuration Saved at " + sfd.FileName);
                 }
             }
             else
             {
-                SaveCfg(txtCfgName.Text);
-                MessageBox.Show("Configuration Saved at " + txtCfgName.Text);
+                if (SaveCfg(txtCfgName.Text))
+                    MessageBox.Show("Configuration Saved at " + txtCfgName.Text);
             }
         }
 

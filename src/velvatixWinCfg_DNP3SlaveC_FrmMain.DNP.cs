@@ -1210,12 +1210,12 @@ namespace melmeVio
             uiComboBoxItem55.Value = "2";
             uiComboBoxItem56.FormatStyle.Alpha = 0;
             uiComboBoxItem56.IsSeparator = false;
-            uiComboBoxItem56.Text = "5-32 Bit Without  Flag";
-            uiComboBoxItem56.Value = "5";
+            uiComboBoxItem56.Text = "3-32 Bit Without  Flag";
+            uiComboBoxItem56.Value = "3";
             uiComboBoxItem57.FormatStyle.Alpha = 0;
             uiComboBoxItem57.IsSeparator = false;
-            uiComboBoxItem57.Text = "6-16 Bit Without  Flag";
-            uiComboBoxItem57.Value = "6";
+            uiComboBoxItem57.Text = "4-16 Bit Without  Flag";
+            uiComboBoxItem57.Value = "4";
             this.comG30_1.Items.AddRange(new Janus.Windows.EditControls.UIComboBoxItem[] {
                     uiComboBoxItem54,
                     uiComboBoxItem55,

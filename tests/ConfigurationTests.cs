@@ -127,6 +127,19 @@ namespace melmeVio.Tests
         }
 
         [Fact]
+        public void Save_OfAFileWhoseVariationNoItemHas_ShowsTheErrorAndNotThatItSaved()
+        {
+            string cfg = Path.Combine(FormDriver.NewFolder(), "gw.xml");
+            File.WriteAllText(cfg, Configuration(3).Replace("comG30_1=\"1\"", "comG30_1=\"9\""));
+            using (FormDriver driver = new FormDriver())
+            {
+                driver.Click("openToolStripMenuItem", cfg);
+                driver.Click("saveToolStripMenuItem");
+                Assert.DoesNotContain("Saved", driver.LastMessage);
+            }
+        }
+
+        [Fact]
         public void Save_WritesThePages_KeepsTheEarlierFileAsBak_AndOpeningGivesTheSameValuesBack()
         {
             string cfg = Path.Combine(FormDriver.NewFolder(), "gw.xml");
@@ -140,6 +153,7 @@ namespace melmeVio.Tests
                 driver.Get<TextBox>("txtIgnitionServerIP").Text = "ign1";
                 driver.Get<CheckBox>("Slave3Enable").Checked = true;
                 driver.Get<TextBox>("txtTCPPort3").Text = "20003";
+                driver.Get<UIComboBox>("comG30_1").Text = "3-32 Bit Without  Flag";
                 driver.Click("noTagsToolStripMenuItem");
                 driver.Click("fromSampleToolStripMenuItem1");
                 driver.Click("toolStripMenuItem9");
@@ -147,8 +161,12 @@ namespace melmeVio.Tests
                 Assert.Equal("Configuration Saved at " + cfg, driver.LastMessage);
                 driver.Get<TextBox>("txtUAServerName").Text = "UA2";
                 driver.Click("saveToolStripMenuItem");
+                // After New, Save asks for a name again; cancelled, it saves nothing.
+                driver.Click("newToolStripMenuItem");
+                driver.Click("saveToolStripMenuItem");
             }
             Assert.Contains("servername=\"UA1\"", File.ReadAllText(Path.ChangeExtension(cfg, ".bak")));
+            Assert.Contains("comG30_1=\"3\"", File.ReadAllText(cfg));
             using (FormDriver driver = new FormDriver())
             {
                 driver.Click("openToolStripMenuItem", cfg);

@@ -53,7 +53,9 @@ namespace melmeVio.Tests
             using (FormDriver driver = new FormDriver())
             {
                 AddTwoRtus(driver);
-                driver.SelectRows("gridEX1Device", 1);
+                // Sorted, the grid shows RTU2 first, where the table holds RTU1.
+                driver.SortRows("gridEX1Device", "RTUName DESC");
+                driver.SelectRows("gridEX1Device", 0);
 
                 driver.Click("exportToCSVToolStripMenuItem");
                 Assert.Equal("Selected RTU are Exported to DNPSlaveExported folder ", driver.LastMessage);

@@ -101,6 +101,26 @@ namespace melmeVio.Tests
         }
 
         [Theory]
+        [InlineData("tags.xml", "fromXMLToolStripMenuItem", "<tags>" +
+            "<tag opcname=\"ai1\" dnptype=\"AI\" dnpaddress=\"1\" dnpclass=\"1\" DNPSIndexAddress=\"0\" OnText=\"\" OffText=\"\" enable=\"1\" />" +
+            "<tag opcname=\"ai2\" dnptype=\"AI\" dnpaddress=\"2\" dnpclass=\"1\" DNPSIndexAddress=\"x\" OnText=\"\" OffText=\"\" enable=\"1\" /></tags>")]
+        [InlineData("project.xml", "fromVelvatixSoftLogicToolStripMenuItem",
+            "<OPCSrvTags><Tag Name=\"ai1\" Type=\"AI\" Class=\"1\" Address=\"4\" /><Tag Name=\"ai2\" Type=\"AI\" Address=\"5\" /></OPCSrvTags>")]
+        [InlineData("tags.csv", "fromCSVToolStripMenuItem", "item,name,type,address,class,saddressindex,OnText,OffText,enable\n1,ai1,AI,1,1,5,,,1\n2,ai2,AI,2,1,x,,,1\n")]
+        public void AddRtu_FromATagFileThatFailsPartWay_AddsNothing_SoTheRtuCanBeAddedAgain(string pName, string pMenuItem, string pContent)
+        {
+            string file = NewFile(pName, pContent);
+            using (FormDriver driver = new FormDriver())
+            {
+                driver.Click(pMenuItem, file);
+                Assert.NotEqual("RTU is added to List", driver.LastMessage);
+                Assert.Equal(0, driver.Get<DataTable>("BlockTable").Rows.Count);
+                driver.Click("noTagsToolStripMenuItem");
+                Assert.Equal("RTU is added to List", driver.LastMessage);
+            }
+        }
+
+        [Theory]
         [InlineData("fromSampleToolStripMenuItem")]
         [InlineData("fromXMLToolStripMenuItem")]
         [InlineData("fromVelvatixSoftLogicToolStripMenuItem")]

@@ -97,6 +97,13 @@ namespace melmeVio.Tests
             }
         }
 
+        /// <summary>Sorts a device grid's root rows, as a click on a column header of the grid does.</summary>
+        public void SortRows(string pGrid, string pSort)
+        {
+            ((BindingSource)RowsOf(pGrid).DataSource).Sort = pSort;
+            Application.DoEvents();
+        }
+
         /// <summary>The grid that shows a device grid's root rows.</summary>
         private DataGridView RowsOf(string pGrid)
         {

@@ -48,6 +48,14 @@ namespace melmeVio.Tests
                 driver.Get<TextBox>("txtIEC104RTUNAme").Text = "CANCELX";
                 driver.Click("fromVelvatixSoftLogicToolStripMenuItem1");
                 Assert.Equal(new[] { "RTU2", "RTU3" }, devices.Rows.Cast<DataRow>().Select(r => (string)r["RTUName"]));
+
+                // A file that fails part-way adds nothing.
+                File.AppendAllText(csv, "4,m3,AI,x,1,5,1\n");
+                driver.Get<TextBox>("txtIEC104RTUNAme").Text = "BAD";
+                driver.Click("fromCSVToolStripMenuItem1", csv);
+                Assert.StartsWith("IEC104 Adding Error = ", driver.LastMessage);
+                Assert.Equal(new[] { "RTU2", "RTU3" }, devices.Rows.Cast<DataRow>().Select(r => (string)r["RTUName"]));
+                Assert.Equal(24, blocks.Rows.Count);
             }
         }
     }

@@ -126,13 +126,13 @@ namespace Janus.Windows.GridEX
                         {
                             if (index >= 0 && index < root.Binding.Count)
                             {
-                                items.Add(new GridEXSelectedItem(new GridEXRow(index)));
+                                items.Add(new GridEXSelectedItem(new GridEXRow(root.Binding[index])));
                             }
                         }
                     }
                     else if (root.Binding.Position >= 0 && root.Binding.Position < root.Binding.Count)
                     {
-                        items.Add(new GridEXSelectedItem(new GridEXRow(root.Binding.Position)));
+                        items.Add(new GridEXSelectedItem(new GridEXRow(root.Binding.Current)));
                     }
                 }
                 return new GridEXSelectedItemCollection(items);

@@ -8,13 +8,13 @@ namespace Janus.Windows.GridEX
     /// <summary>A record of the grid's root level.</summary>
     public class GridEXRow
     {
-        public GridEXRow(int rowIndex)
+        public GridEXRow(object dataRow)
         {
-            RowIndex = rowIndex;
+            DataRow = dataRow;
         }
 
-        /// <summary>The record's position among the root level's records.</summary>
-        public int RowIndex { get; private set; }
+        /// <summary>The record's bound item: the DataRowView the grid shows in this row.</summary>
+        public object DataRow { get; private set; }
     }
 
     /// <summary>A record the user has selected.</summary>

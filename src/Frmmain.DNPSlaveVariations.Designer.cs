@@ -5,7 +5,7 @@ namespace melmeVio
         /// <summary>
         /// Each combo's Text must match the item at its SelectedIndex.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeDNPSlaveVariations()
         {
             var uiComboBoxItem2 = new Janus.Windows.EditControls.UIComboBoxItem();
             var uiComboBoxItem3 = new Janus.Windows.EditControls.UIComboBoxItem();

@@ -2,7 +2,7 @@ namespace melmeVio
 {
     partial class Frmmain
     {
-        private void InitializeComponentPart5()
+        private void InitializeIEC104MasterAndModbus()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frmmain));
             Janus.Windows.EditControls.UIComboBoxItem uiComboBoxItem95 = new Janus.Windows.EditControls.UIComboBoxItem();

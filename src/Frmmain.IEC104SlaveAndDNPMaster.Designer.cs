@@ -22,7 +22,7 @@ namespace melmeVio
         /// Sets up both IEC104 slave tabs and the DNP master tabs; all controls must already be
         /// constructed.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeIEC104SlaveAndDNPMaster()
         {
             uiTabPage15.Controls.Add(label204);
             uiTabPage15.Controls.Add(chIEC104SEnable1);

@@ -1077,11 +1077,11 @@ namespace melmeVio
             // txtTagTimeMG
             // 
             this.txtTagTimeMG.Location = new System.Drawing.Point(511, 296);
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
+            InitializeDatabaseAndDNPSlaves();
+            InitializeDNPSlaveVariations();
+            InitializeIEC104SlaveAndDNPMaster();
+            InitializeIEC104MasterAndModbus();
+            InitializeRedundancyToAboutPages();
         }
 
         #endregion

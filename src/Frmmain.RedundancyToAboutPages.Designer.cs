@@ -9,7 +9,7 @@ namespace melmeVio
         /// dialogs and the form itself, then the ResumeLayout/EndInit calls that close every
         /// SuspendLayout/BeginInit made in InitializeComponent.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeRedundancyToAboutPages()
         {
             Janus.Windows.EditControls.UIComboBoxItem uiComboBoxItem103 = new Janus.Windows.EditControls.UIComboBoxItem();
             Janus.Windows.EditControls.UIComboBoxItem uiComboBoxItem104 = new Janus.Windows.EditControls.UIComboBoxItem();

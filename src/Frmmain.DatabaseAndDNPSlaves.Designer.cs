@@ -3,7 +3,7 @@ namespace melmeVio
     public partial class Frmmain
     {
         #region Windows Form Designer generated code
-        private void InitializeComponentPart2()
+        private void InitializeDatabaseAndDNPSlaves()
         {
             Janus.Windows.EditControls.UIComboBoxItem uiComboBoxItem1 = new Janus.Windows.EditControls.UIComboBoxItem();
             Janus.Windows.EditControls.UIComboBoxItem uiComboBoxItem2 = new Janus.Windows.EditControls.UIComboBoxItem();

@@ -1,18 +1,9 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
-using Janus.Windows.GridEX.EditControls;
-using Janus.Windows.UI.Dock;
 using System.IO;
-using System.ServiceModel;
-using System.Runtime.CompilerServices;
 using System.Collections.Generic;
-
-using Janus.Windows.UI.CommandBars;
-using Janus.Windows.UI.Tab;
-using melmeVio;
 
 namespace melmeVio
 {

@@ -1,12 +1,7 @@
 #region
 
-using System;
-using System.Drawing;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
-using Janus.Windows.GridEX.EditControls;
-using Janus.Windows.UI.CommandBars;
-using Janus.Windows.UI.Dock;
 using Janus.Windows.UI.Tab;
 using UIComboBoxItem = Janus.Windows.EditControls.UIComboBoxItem;
 

@@ -1,10 +1,6 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
-using System.Linq;
 using System.Windows.Forms;
-using Microsoft.Win32;
 using System.IO;
 using System.Xml;
 using VSFBEditor;

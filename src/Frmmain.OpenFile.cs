@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Security.Cryptography;
-using System.ServiceModel;
-using Janus.Windows.UI.StatusBar;
 
 namespace melmeVio
 {

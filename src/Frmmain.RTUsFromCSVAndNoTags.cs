@@ -1,13 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.ServiceModel;
 using System.Windows.Forms;
-using System.Timers;
-using Janus.Windows.GridEX;
-using Janus.Windows.UI.Dock;
-using Janus.Windows.GridEX.EditControls;
-using Janus.Windows.CalendarCombo;
 using System.Collections.Generic;
 
 namespace melmeVio

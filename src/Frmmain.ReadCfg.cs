@@ -1,12 +1,6 @@
 using System;
 using System.Xml;
 using System.Windows.Forms;
-using Janus.Windows.GridEX;
-using System.ServiceModel;
-using System.IO;
-using System.Threading;
-using Microsoft.Win32;
-using System.Net.NetworkInformation;
 
 namespace melmeVio
 {

@@ -1,12 +1,8 @@
 using System;
 using System.Xml;
 using System.Data;
-using System.ServiceModel;
 using System.Windows.Forms;
 using System.IO;
-using System.Runtime;
-using System.Threading;
-using Janus.Windows.GridEX;
 
 namespace melmeVio
 {

@@ -1,9 +1,6 @@
 #region Using directives
-using System;
-using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using System.Xml.Serialization;
 using Janus.Windows.GridEX;
 
 #endregion

@@ -13,10 +13,10 @@ namespace melmeVio
             Janus.Windows.EditControls.UIComboBoxItem uiComboBoxItem100 = new Janus.Windows.EditControls.UIComboBoxItem();
             Janus.Windows.EditControls.UIComboBoxItem uiComboBoxItem101 = new Janus.Windows.EditControls.UIComboBoxItem();
             Janus.Windows.EditControls.UIComboBoxItem uiComboBoxItem102 = new Janus.Windows.EditControls.UIComboBoxItem();
-            this.txtDNPMEnUnsolicited.Name = "txtDNPMEnUnsolicited";
-            this.txtDNPMEnUnsolicited.Size = new System.Drawing.Size(220, 28);
-            this.txtDNPMEnUnsolicited.TabIndex = 40;
-            this.txtDNPMEnUnsolicited.Text = "Enable Unsolicited Comm *";
+            this.chDNPMEnUnsolicited.Name = "chDNPMEnUnsolicited";
+            this.chDNPMEnUnsolicited.Size = new System.Drawing.Size(220, 28);
+            this.chDNPMEnUnsolicited.TabIndex = 40;
+            this.chDNPMEnUnsolicited.Text = "Enable Unsolicited Comm *";
             this.txtDNPMBaudrate.Location = new System.Drawing.Point(501, 281);
             this.txtDNPMBaudrate.Name = "txtDNPMBaudrate";
             this.txtDNPMBaudrate.Size = new System.Drawing.Size(111, 20);
@@ -182,7 +182,7 @@ namespace melmeVio
             this.CMIECList.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem6,
             this.toolStripMenuItem7});
-            this.CMIECList.Name = "CMDNPList";
+            this.CMIECList.Name = "CMIECList";
             this.CMIECList.Size = new System.Drawing.Size(128, 48);
             this.toolStripMenuItem6.Name = "toolStripMenuItem6";
             this.toolStripMenuItem6.Size = new System.Drawing.Size(127, 22);
@@ -280,7 +280,7 @@ namespace melmeVio
             this.toolStripMenuItem4,
             this.toolStripMenuItem5,
             this.addToListNoTagToolStripMenuItem});
-            this.CM104.Name = "CM3";
+            this.CM104.Name = "CM104";
             this.CM104.Size = new System.Drawing.Size(282, 114);
             this.toolStripMenuItem2.Name = "toolStripMenuItem2";
             this.toolStripMenuItem2.Size = new System.Drawing.Size(281, 22);
@@ -798,7 +798,7 @@ namespace melmeVio
             this.CMModbusList.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem11,
             this.toolStripMenuItem12});
-            this.CMModbusList.Name = "CMDNPList";
+            this.CMModbusList.Name = "CMModbusList";
             this.CMModbusList.Size = new System.Drawing.Size(128, 48);
             this.toolStripMenuItem11.Name = "toolStripMenuItem11";
             this.toolStripMenuItem11.Size = new System.Drawing.Size(127, 22);
@@ -829,17 +829,17 @@ namespace melmeVio
             this.splitContainer4.Panel1.Controls.Add(this.label235);
             this.splitContainer4.Panel1.Controls.Add(this.txtModbusRTUID);
             this.splitContainer4.Panel1.Controls.Add(this.label236);
-            this.splitContainer4.Panel1.Controls.Add(this.chModbusPhysical);
+            this.splitContainer4.Panel1.Controls.Add(this.comModbusPhysical);
             this.splitContainer4.Panel1.Controls.Add(this.label237);
             this.splitContainer4.Panel1.Controls.Add(this.txtModbusAppTimeout);
             this.splitContainer4.Panel1.Controls.Add(this.chModbusRTUEnable);
-            this.splitContainer4.Panel1.Controls.Add(this.chModbusWriteMode);
+            this.splitContainer4.Panel1.Controls.Add(this.comModbusWriteMode);
             this.splitContainer4.Panel1.Controls.Add(this.label238);
             this.splitContainer4.Panel1.Controls.Add(this.label246);
             this.splitContainer4.Panel1.Controls.Add(this.txtModbusBlockScanTime);
             this.splitContainer4.Panel1.Controls.Add(this.txtModbusBaudRate);
             this.splitContainer4.Panel1.Controls.Add(this.label247);
-            this.splitContainer4.Panel1.Controls.Add(this.tctModbusComport);
+            this.splitContainer4.Panel1.Controls.Add(this.txtModbusComport);
             this.splitContainer4.Panel1.Controls.Add(this.label248);
             this.splitContainer4.Panel1.Controls.Add(this.label249);
             this.splitContainer4.Panel1.Controls.Add(this.txtModbusTCPPort);
@@ -856,7 +856,7 @@ namespace melmeVio
             this.splitContainer4.TabIndex = 0;
             this.CMModbus.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem10});
-            this.CMModbus.Name = "CM3";
+            this.CMModbus.Name = "CMModbus";
             this.CMModbus.Size = new System.Drawing.Size(204, 26);
             this.toolStripMenuItem10.Name = "toolStripMenuItem10";
             this.toolStripMenuItem10.Size = new System.Drawing.Size(203, 22);
@@ -926,15 +926,15 @@ namespace melmeVio
             uiComboBoxItem102.IsSeparator = false;
             uiComboBoxItem102.Text = "RS232";
             uiComboBoxItem102.Value = "RS232";
-            this.chModbusPhysical.Items.AddRange(new Janus.Windows.EditControls.UIComboBoxItem[] {
+            this.comModbusPhysical.Items.AddRange(new Janus.Windows.EditControls.UIComboBoxItem[] {
             uiComboBoxItem101,
             uiComboBoxItem102});
-            this.chModbusPhysical.Location = new System.Drawing.Point(495, 197);
-            this.chModbusPhysical.Name = "chModbusPhysical";
-            this.chModbusPhysical.SelectedIndex = 0;
-            this.chModbusPhysical.Size = new System.Drawing.Size(111, 20);
-            this.chModbusPhysical.TabIndex = 70;
-            this.chModbusPhysical.Text = "TCP";
+            this.comModbusPhysical.Location = new System.Drawing.Point(495, 197);
+            this.comModbusPhysical.Name = "comModbusPhysical";
+            this.comModbusPhysical.SelectedIndex = 0;
+            this.comModbusPhysical.Size = new System.Drawing.Size(111, 20);
+            this.comModbusPhysical.TabIndex = 70;
+            this.comModbusPhysical.Text = "TCP";
             this.label237.AutoSize = true;
             this.label237.BackColor = System.Drawing.Color.Transparent;
             this.label237.Location = new System.Drawing.Point(21, 195);

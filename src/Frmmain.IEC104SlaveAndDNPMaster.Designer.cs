@@ -600,8 +600,8 @@ namespace melmeVio
             splitContainer1.Panel1.Controls.Add(label60);
             splitContainer1.Panel1.Controls.Add(label59);
             splitContainer1.Panel1.Controls.Add(txtDNPMAPPTimeout);
-            splitContainer1.Panel1.Controls.Add(txtDNPMRTUEnable);
-            splitContainer1.Panel1.Controls.Add(chDNPMDefaultCMD);
+            splitContainer1.Panel1.Controls.Add(chDNPMRTUEnable);
+            splitContainer1.Panel1.Controls.Add(comDNPMDefaultCMD);
             splitContainer1.Panel1.Controls.Add(label56);
             splitContainer1.Panel1.Controls.Add(label54);
             splitContainer1.Panel1.Controls.Add(label55);
@@ -617,7 +617,7 @@ namespace melmeVio
             splitContainer1.Panel1.Controls.Add(txtDNPMIPPeriod);
             splitContainer1.Panel1.Controls.Add(label47);
             splitContainer1.Panel1.Controls.Add(txtDNPMLinkStatus);
-            splitContainer1.Panel1.Controls.Add(txtDNPMEnUnsolicited);
+            splitContainer1.Panel1.Controls.Add(chDNPMEnUnsolicited);
             splitContainer1.Panel1.Controls.Add(txtDNPMBaudrate);
             splitContainer1.Panel1.Controls.Add(label46);
             splitContainer1.Panel1.Controls.Add(txtDNPMCOM);
@@ -649,7 +649,7 @@ namespace melmeVio
 	            addToListFromCSVFileToolStripMenuItem,
 	            addToListNoTagToolStripMenuItem1
             });
-            CMDNP3.Name = "CM3";
+            CMDNP3.Name = "CMDNP3";
             CMDNP3.Size = new System.Drawing.Size(282, 114);
             // 
             // addToListToolStripMenuItem
@@ -1150,22 +1150,22 @@ namespace melmeVio
             txtDNPMAPPTimeout.TabIndex = 67;
             txtDNPMAPPTimeout.Text = "15";
             // 
-            // txtDNPMRTUEnable
+            // chDNPMRTUEnable
             // 
-            txtDNPMRTUEnable.AutoSize = true;
-            txtDNPMRTUEnable.BackColor = System.Drawing.Color.Transparent;
-            txtDNPMRTUEnable.Checked = true;
-            txtDNPMRTUEnable.CheckState = CheckState.Checked;
-            txtDNPMRTUEnable.Location = new System.Drawing.Point(24, 34);
-            txtDNPMRTUEnable.Name = "txtDNPMRTUEnable";
-            txtDNPMRTUEnable.Size = new System.Drawing.Size(100, 17);
-            txtDNPMRTUEnable.TabIndex = 66;
-            txtDNPMRTUEnable.Text = "RTU Enable*";
-            txtDNPMRTUEnable.UseVisualStyleBackColor = false;
+            chDNPMRTUEnable.AutoSize = true;
+            chDNPMRTUEnable.BackColor = System.Drawing.Color.Transparent;
+            chDNPMRTUEnable.Checked = true;
+            chDNPMRTUEnable.CheckState = CheckState.Checked;
+            chDNPMRTUEnable.Location = new System.Drawing.Point(24, 34);
+            chDNPMRTUEnable.Name = "chDNPMRTUEnable";
+            chDNPMRTUEnable.Size = new System.Drawing.Size(100, 17);
+            chDNPMRTUEnable.TabIndex = 66;
+            chDNPMRTUEnable.Text = "RTU Enable*";
+            chDNPMRTUEnable.UseVisualStyleBackColor = false;
             UIComboBoxItem uiComboBoxItem5 = new UIComboBoxItem();
             UIComboBoxItem uiComboBoxItem6 = new UIComboBoxItem();
             // 
-            // chDNPMDefaultCMD
+            // comDNPMDefaultCMD
             // 
             uiComboBoxItem5.FormatStyle.Alpha = 0;
             uiComboBoxItem5.IsSeparator = false;
@@ -1175,13 +1175,13 @@ namespace melmeVio
             uiComboBoxItem6.IsSeparator = false;
             uiComboBoxItem6.Text = "SBO";
             uiComboBoxItem6.Value = "SBO";
-            chDNPMDefaultCMD.Items.AddRange(new UIComboBoxItem[]{uiComboBoxItem5, uiComboBoxItem6});
-            chDNPMDefaultCMD.Location = new System.Drawing.Point(202, 372);
-            chDNPMDefaultCMD.Name = "chDNPMDefaultCMD";
-            chDNPMDefaultCMD.SelectedIndex = 0;
-            chDNPMDefaultCMD.Size = new System.Drawing.Size(125, 20);
-            chDNPMDefaultCMD.TabIndex = 62;
-            chDNPMDefaultCMD.Text = "Direct Operate";
+            comDNPMDefaultCMD.Items.AddRange(new UIComboBoxItem[]{uiComboBoxItem5, uiComboBoxItem6});
+            comDNPMDefaultCMD.Location = new System.Drawing.Point(202, 372);
+            comDNPMDefaultCMD.Name = "comDNPMDefaultCMD";
+            comDNPMDefaultCMD.SelectedIndex = 0;
+            comDNPMDefaultCMD.Size = new System.Drawing.Size(125, 20);
+            comDNPMDefaultCMD.TabIndex = 62;
+            comDNPMDefaultCMD.Text = "Direct Operate";
             // 
             // label56
             // 
@@ -1323,9 +1323,9 @@ namespace melmeVio
             txtDNPMLinkStatus.TabIndex = 47;
             txtDNPMLinkStatus.Text = "30";
             // 
-            // txtDNPMEnUnsolicited
+            // chDNPMEnUnsolicited
             // 
-            txtDNPMEnUnsolicited.Location = new System.Drawing.Point(24, 149);
+            chDNPMEnUnsolicited.Location = new System.Drawing.Point(24, 149);
         }
         #endregion
     }

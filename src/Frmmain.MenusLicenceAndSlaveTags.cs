@@ -409,10 +409,10 @@ namespace melmeVio
         {
             try
             {
-                DeviceTableModbus.Rows.Add(txtModbusRTUNAme.Text, int.Parse(txtModbusRTUID.Text), chModbusWriteMode.SelectedValue.ToString(),
+                DeviceTableModbus.Rows.Add(txtModbusRTUNAme.Text, int.Parse(txtModbusRTUID.Text), comModbusWriteMode.SelectedValue.ToString(),
                     int.Parse(txtModbusAppTimeout.Text),
-                           chModbusPhysical.Text, txtModbusIP.Text, int.Parse(txtModbusTCPPort.Text),
-                     int.Parse(tctModbusComport.Text), int.Parse(txtModbusBaudRate.Text), 300, chModbusLoggingEnable.Checked, int.Parse(txtModbusDataLoggingPeriod.Text), chModbusRTUEnable.Checked);
+                           comModbusPhysical.Text, txtModbusIP.Text, int.Parse(txtModbusTCPPort.Text),
+                     int.Parse(txtModbusComport.Text), int.Parse(txtModbusBaudRate.Text), 300, chModbusLoggingEnable.Checked, int.Parse(txtModbusDataLoggingPeriod.Text), chModbusRTUEnable.Checked);
 
                 BlockTableModbus.Rows.Add(txtModbusRTUNAme.Text, "SYSBlock", "SYS", 1, 4, 100, true);
                 TagTableModbus.Rows.Add(txtModbusRTUNAme.Text, "SYSBlock", "RTUStatus", 0, "1", 0, true);

@@ -34,16 +34,16 @@ namespace melmeVio
                         // add to RTU list
                         drRTU = DeviceTable.Rows.Add(txtDNPMName.Text, txtDNPMMasterID.Text,
                         txtDNPMRTUID.Text, comPhysicalLayer.Text, txtDNPMIP.Text, txtDNPMTCPPort.Text, txtDNPMCOM.Text, txtDNPMBaudrate.Text, txtDNPMAPPTimeout.Text,
-                        txtDNPMEnUnsolicited.Checked,
+                        chDNPMEnUnsolicited.Checked,
                         txtDNPMLinkStatus.Text,
                         txtDNPMIPPeriod.Text, txtDNPMTSPeriod.Text, txtDNPMRBEPeriod.Text, txtDNPMFRPeriod.Text, txtClass0.Text,
-                        chDNPMDefaultCMD.SelectedValue.ToString(),
+                        comDNPMDefaultCMD.SelectedValue.ToString(),
                         Int32.Parse(txtMSBOTimeout.Text), Int32.Parse(txtDNPBaseSlaveAdd.Text), Int32.Parse(txtG12OnTime.Text), Int32.Parse(txtG12OffTime.Text),
                         Int32.Parse(txtG12Count.Text), Int32.Parse(txtUpdateTagTimeout.Text), chLoggingEnable.Checked, txtDataLoggingPeriod.Text,
                         /*redundancy*/
                         chChannelRedundancy.Checked, Int32.Parse(txtDNPMRetryCountR.Text), comPhysicalLayerR.Text, txtDNPMIPR.Text, txtDNPMTCPPortR.Text, txtDNPMCOMR.Text,
                         txtDNPMBaudrateR.Text, txtDNPMLANInterfaceName.Text, txtDNPMLANInterfaceNameR.Text,
-                        txtDNPMRTUEnable.Checked, chDNPDefineFlag.Checked, chDNPMClass04IP.Checked, chPollBetweenSBO.Checked
+                        chDNPMRTUEnable.Checked, chDNPDefineFlag.Checked, chDNPMClass04IP.Checked, chPollBetweenSBO.Checked
                         );
                         // The device row and its system tags are added before the CSV is read. If
                         // a later line throws (for example a non-numeric address), the catch
@@ -303,16 +303,16 @@ namespace melmeVio
                 {
                     DeviceTable.Rows.Add(txtDNPMName.Text, txtDNPMMasterID.Text,
                     txtDNPMRTUID.Text, comPhysicalLayer.Text, txtDNPMIP.Text, txtDNPMTCPPort.Text, txtDNPMCOM.Text, txtDNPMBaudrate.Text, txtDNPMAPPTimeout.Text,
-                    txtDNPMEnUnsolicited.Checked,
+                    chDNPMEnUnsolicited.Checked,
                     txtDNPMLinkStatus.Text,
                     txtDNPMIPPeriod.Text, txtDNPMTSPeriod.Text, txtDNPMRBEPeriod.Text, txtDNPMFRPeriod.Text, txtClass0.Text,
-                    chDNPMDefaultCMD.SelectedValue.ToString(),
+                    comDNPMDefaultCMD.SelectedValue.ToString(),
                     Int32.Parse(txtMSBOTimeout.Text), Int32.Parse(txtDNPBaseSlaveAdd.Text), Int32.Parse(txtG12OnTime.Text), Int32.Parse(txtG12OffTime.Text),
                     Int32.Parse(txtG12Count.Text), Int32.Parse(txtUpdateTagTimeout.Text), chLoggingEnable.Checked, txtDataLoggingPeriod.Text,
                     /*redundancy*/
                     chChannelRedundancy.Checked, Int32.Parse(txtDNPMRetryCountR.Text), comPhysicalLayerR.Text, txtDNPMIPR.Text, txtDNPMTCPPortR.Text, txtDNPMCOMR.Text,
                     txtDNPMBaudrateR.Text, txtDNPMLANInterfaceName.Text, txtDNPMLANInterfaceNameR.Text,
-                    txtDNPMRTUEnable.Checked, chDNPDefineFlag.Checked, chDNPMClass04IP.Checked, chPollBetweenSBO.Checked
+                    chDNPMRTUEnable.Checked, chDNPDefineFlag.Checked, chDNPMClass04IP.Checked, chPollBetweenSBO.Checked
                     );
                     defineDNP3SysTags();
                     MessageBox.Show("RTU is added to List");

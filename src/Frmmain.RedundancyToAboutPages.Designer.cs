@@ -30,7 +30,7 @@ namespace melmeVio
             this.chModbusRTUEnable.Text = "RTU Enable";
             this.chModbusRTUEnable.UseVisualStyleBackColor = false;
             // 
-            // chModbusWriteMode
+            // comModbusWriteMode
             // 
             uiComboBoxItem103.FormatStyle.Alpha = 0;
             uiComboBoxItem103.IsSeparator = false;
@@ -40,15 +40,15 @@ namespace melmeVio
             uiComboBoxItem104.IsSeparator = false;
             uiComboBoxItem104.Text = "ChangeWrite";
             uiComboBoxItem104.Value = "CHW";
-            this.chModbusWriteMode.Items.AddRange(new Janus.Windows.EditControls.UIComboBoxItem[] {
+            this.comModbusWriteMode.Items.AddRange(new Janus.Windows.EditControls.UIComboBoxItem[] {
             uiComboBoxItem103,
             uiComboBoxItem104});
-            this.chModbusWriteMode.Location = new System.Drawing.Point(202, 226);
-            this.chModbusWriteMode.Name = "chModbusWriteMode";
-            this.chModbusWriteMode.SelectedIndex = 0;
-            this.chModbusWriteMode.Size = new System.Drawing.Size(125, 20);
-            this.chModbusWriteMode.TabIndex = 62;
-            this.chModbusWriteMode.Text = "CyclicWrite";
+            this.comModbusWriteMode.Location = new System.Drawing.Point(202, 226);
+            this.comModbusWriteMode.Name = "comModbusWriteMode";
+            this.comModbusWriteMode.SelectedIndex = 0;
+            this.comModbusWriteMode.Size = new System.Drawing.Size(125, 20);
+            this.comModbusWriteMode.TabIndex = 62;
+            this.comModbusWriteMode.Text = "CyclicWrite";
             // 
             // label238
             // 
@@ -96,13 +96,13 @@ namespace melmeVio
             this.label247.TabIndex = 37;
             this.label247.Text = "Serial BaudRate";
             // 
-            // tctModbusComport
+            // txtModbusComport
             // 
-            this.tctModbusComport.Location = new System.Drawing.Point(495, 229);
-            this.tctModbusComport.Name = "tctModbusComport";
-            this.tctModbusComport.Size = new System.Drawing.Size(111, 20);
-            this.tctModbusComport.TabIndex = 36;
-            this.tctModbusComport.Text = "1";
+            this.txtModbusComport.Location = new System.Drawing.Point(495, 229);
+            this.txtModbusComport.Name = "txtModbusComport";
+            this.txtModbusComport.Size = new System.Drawing.Size(111, 20);
+            this.txtModbusComport.TabIndex = 36;
+            this.txtModbusComport.Text = "1";
             // 
             // label248
             // 

@@ -81,31 +81,31 @@ namespace melmeVio
                                         // is never read.
                                         if (SS.Count() == 9)
                                         {
-                                            String BlockName = SS[1];
-                                            String BlockType = SS[2];
-                                            String TagType = SS[3];
-                                            String TagName = SS[4];
-                                            // A non-numeric address throws and aborts the rest of
+                                            String TagName = SS[1];
+                                            String TagType = SS[2];
+                                            String TagAddress = SS[3];
+                                            String TagClass = SS[4];
+                                            // A non-numeric slave index throws and aborts the rest of
                                             // the file, and the RTU is not added, as noted above.
-                                            Int32 Address = Int32.Parse(SS[5]);
-                                            String Group = SS[6];
-                                            String Variation = SS[7];
-                                            Boolean IsReadWrite = false;
-                                            // Only the exact text "1" marks a tag as read/write.
+                                            Int32 DNPSIndexAddress = Int32.Parse(SS[5]);
+                                            String OnText = SS[6];
+                                            String OffText = SS[7];
+                                            Boolean TagEnable = false;
+                                            // Only the exact text "1" marks a tag as enabled.
                                             // "true", " 1" or "01" all give false.
                                             if (SS[8] == "1")
                                             {
-                                                IsReadWrite = true;
+                                                TagEnable = true;
                                             }
                                             // Rows of type "sys" in any letter case are ignored,
                                             // because system tags were already added for this RTU
                                             // before the file was read.
-                                            if (BlockType.ToLower() != "sys")
+                                            if (TagType.ToLower() != "sys")
                                             {
-                                                BlockTable.Rows.Add(txtDNPMName.Text, BlockName, BlockType, TagType,
-                                                    TagName,
-                                                    Address, Group, Variation,
-                                                    IsReadWrite);
+                                                BlockTable.Rows.Add(txtDNPMName.Text, TagName, TagType, TagAddress,
+                                                    TagClass,
+                                                    DNPSIndexAddress, OnText, OffText,
+                                                    TagEnable);
                                             }
                                         }
                                     }
@@ -237,30 +237,30 @@ namespace melmeVio
                                 if (ftr > 0 && s != "")
                                 {
                                     string[] SS = s.Split(V);
-                                    // An IEC 104 row must have exactly 7 fields: it has no Group
-                                    // or Variation columns. Rows with another count are dropped
+                                    // An IEC 104 row must have exactly 7 fields: it has no OnText
+                                    // or OffText columns. Rows with another count are dropped
                                     // silently. Field 0 is never read.
                                     if (SS.Count() == 7)
                                     {
-                                        String BlockName = SS[1];
-                                        String BlockType = SS[2];
-                                        String TagType = SS[3];
-                                        String TagName = SS[4];
-                                        Int32 Address = Int32.Parse(SS[5]);
-                                        Boolean IsReadWrite = false;
-                                        // Only the exact text "1" sets read/write.
+                                        String TagName = SS[1];
+                                        String TagType = SS[2];
+                                        String TagAddress = SS[3];
+                                        String TagClass = SS[4];
+                                        Int32 DNPSIndexAddress = Int32.Parse(SS[5]);
+                                        Boolean TagEnable = false;
+                                        // Only the exact text "1" enables the tag.
                                         if (SS[6] == "1")
                                         {
-                                            IsReadWrite = true;
+                                            TagEnable = true;
                                         }
                                         // "sys" rows are skipped in any case, because the eleven
                                         // system tags above already cover this RTU.
-                                        if (BlockType.ToLower() != "sys")
+                                        if (TagType.ToLower() != "sys")
                                         {
-                                            // This BlockTable104 row has 7 values, while the
-                                            // system-tag rows use a different column pattern. Both
+                                            // This BlockTable104 row has 7 values in the same
+                                            // column pattern as the system-tag rows. Both
                                             // must match the table's column order.
-                                            BlockTable104.Rows.Add(txtIEC104RTUNAme.Text, BlockName, BlockType, TagType, TagName, Address, IsReadWrite);
+                                            BlockTable104.Rows.Add(txtIEC104RTUNAme.Text, TagName, TagType, TagAddress, TagClass, DNPSIndexAddress, TagEnable);
                                         }
                                     }
                                 }

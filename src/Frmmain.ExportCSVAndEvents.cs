@@ -115,7 +115,7 @@ namespace melmeVio
                     
                 foreach (System.Data.DataRow row in foundRows2)
                 {
-                    if (row["DNPAddress"].ToString() == pTagDNPAddress.ToString())
+                    if (row["DNPAddress"].ToString() == pTagDNPAddress)
                     {
                         ans = false;
                         break;

@@ -684,7 +684,7 @@ namespace melmeVio
                                         {
                                             // Block Enable is required. A missing attribute throws
                                             // and ends the load of this Modbus device.
-                                            if (bl.Attributes["Enable"].Value.ToString() == "1")
+                                            if (bl.Attributes["Enable"].Value == "1")
                                                 enable = true;
                                             else
                                                 enable = false;
@@ -699,9 +699,9 @@ namespace melmeVio
                                             node.Attributes["Name"].Value,
                                             bl.Attributes["BlockName"].Value,
                                             bl.Attributes["BlockType"].Value,
-                                            int.Parse(bl.Attributes["BlockStartAdd"].Value.ToString()),
-                                            int.Parse(bl.Attributes["BlockNumOfChannel"].Value.ToString()),
-                                            int.Parse(bl.Attributes["BlockWait"].Value.ToString()),
+                                            int.Parse(bl.Attributes["BlockStartAdd"].Value),
+                                            int.Parse(bl.Attributes["BlockNumOfChannel"].Value),
+                                            int.Parse(bl.Attributes["BlockWait"].Value),
                                             enable});
 
                                             bool tEnable = false;

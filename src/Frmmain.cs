@@ -364,9 +364,9 @@ namespace melmeVio
             //Add constraints to prevent duplication of DNPType,DNPAddress or opcname within an RTU
 
             UniqueConstraint uc = new UniqueConstraint
-                (new DataColumn[] {BlockTable.Columns["RTUName".ToString()],
-                    BlockTable.Columns["DNPType".ToString()],
-                BlockTable.Columns["DNPAddress".ToString()]});
+                (new DataColumn[] {BlockTable.Columns["RTUName"],
+                    BlockTable.Columns["DNPType"],
+                BlockTable.Columns["DNPAddress"]});
 
             // Within one RTU a given type and address pair may appear only once.
             BlockTable.Constraints.Add(uc);
